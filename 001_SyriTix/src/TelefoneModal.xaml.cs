@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using Xamarin.Forms.Xaml;
+
+namespace SyriTix {
+	[XamlFilePath ("Modals\\TelefoneModal.xaml")]
+	[XamlCompilation (XamlCompilationOptions.Compile)]
+	public partial class TelefoneModal : VContentView {
+		public TelefoneModal ()
+		{
+			// Builds the compiled XAML tree, whose bindings need a BindingContext not set here.
+			InitializeComponent ();
+		}
+	}
+}

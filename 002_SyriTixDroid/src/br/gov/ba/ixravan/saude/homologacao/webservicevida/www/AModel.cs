@@ -1,0 +1,36 @@
+namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
+    using System.Xml.Serialization;
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CartaoSUS))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrgaoEmissor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TipoDocumento))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ControleDocumento))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Documento))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Logradouro))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TipoLogradouro))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ControleEndereco))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Endereco))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComunicacaoDeficiencia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocomocaoDeficiencia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProteseDeficiencia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrigemDeficiencia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Deficiencia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeficienciaPaciente))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EstadoCivil))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Pais))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Etnia))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RacaCor))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Paciente))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UF))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Municipio))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Distrito))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Bairro))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EstabelecimentoSaude))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public abstract partial class AModel {
+    }
+}
