@@ -1,0 +1,48 @@
+// Stand-in for Xamarin.Forms.Maps.Map: a plain view that keeps its pins and the region it was
+// moved to; there is no map renderer behind it.
+using System.Collections.ObjectModel;
+
+namespace Xamarin.Forms.Maps
+{
+    public enum MapType
+    {
+        Street
+    }
+
+    public class Map : View
+    {
+        public static readonly BindableProperty IsShowingUserProperty =
+            BindableProperty.Create(nameof(IsShowingUser), typeof(bool), typeof(Map), false);
+
+        public static readonly BindableProperty MapTypeProperty =
+            BindableProperty.Create(nameof(MapType), typeof(MapType), typeof(Map), MapType.Street);
+
+        public bool IsShowingUser
+        {
+            get { return (bool)GetValue(IsShowingUserProperty); }
+            set { SetValue(IsShowingUserProperty, value); }
+        }
+
+        public MapType MapType
+        {
+            get { return (MapType)GetValue(MapTypeProperty); }
+            set { SetValue(MapTypeProperty, value); }
+        }
+
+        /// <summary>
+        /// The pins shown on the map.
+        /// </summary>
+        public ObservableCollection<Pin> Pins { get; } = new ObservableCollection<Pin>();
+
+        /// <summary>
+        /// The region last moved to; null until MoveToRegion is called.
+        /// </summary>
+        public MapSpan VisibleRegion { get; private set; }
+
+        public void MoveToRegion(MapSpan region)
+        {
+            VisibleRegion = region;
+            OnPropertyChanged(nameof(VisibleRegion));
+        }
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for Xamarin.Forms.Maps.MapSpan and Distance: the region a map shows, as a centre and
+// a radius.
+namespace Xamarin.Forms.Maps
+{
+    public struct Distance
+    {
+        Distance(double meters)
+        {
+            Meters = meters;
+        }
+
+        public double Meters { get; }
+
+        public static Distance FromKilometers(double kilometers) => new Distance(kilometers * 1000);
+    }
+
+    public class MapSpan
+    {
+        MapSpan(Position center, Distance radius)
+        {
+            Center = center;
+            Radius = radius;
+        }
+
+        public Position Center { get; }
+
+        public Distance Radius { get; }
+
+        public static MapSpan FromCenterAndRadius(Position center, Distance radius) => new MapSpan(center, radius);
+    }
+}
