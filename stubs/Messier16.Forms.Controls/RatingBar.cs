@@ -58,7 +58,7 @@ namespace Messier16.Forms.Controls
         }
 
         /// <summary>
-        /// Tint of the filled images.
+        /// Colour of the filled places; the images are shown as they are, untinted.
         /// </summary>
         public Color FillColor { get; set; }
 

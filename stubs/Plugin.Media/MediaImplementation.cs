@@ -2,7 +2,7 @@
 // deliver the image file named by the SYRITIX_PHOTO setting (unset = the user cancels). Like a
 // camera, it writes a JPEG copy, turned upright and cut down as the options ask: taken photos go to
 // Directory/Name under the app's data folder (SYRITIX_DATA, else the temp folder), picked ones to
-// the temp folder, leaving the original untouched.
+// a new file in the temp folder, leaving the original untouched.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -26,11 +26,10 @@ namespace Plugin.Media
         }
 
         public Task<MediaFile> PickPhotoAsync(PickMediaOptions options) =>
-            Task.Run(() => SavePhoto(Path.GetTempPath(), null, options, 100));
+            Task.Run(() => SavePhoto(Path.GetTempPath(), Path.GetRandomFileName() + ".jpg", options, 100));
 
         /// <summary>
-        /// Writes the photo as a JPEG named name (else after the source file) in folder; null when
-        /// no photo is set.
+        /// Writes the photo as a JPEG named name in folder; null when no photo is set.
         /// </summary>
         static MediaFile SavePhoto(string folder, string name, PickMediaOptions options, int quality)
         {
@@ -61,7 +60,7 @@ namespace Plugin.Media
             }
 
             Directory.CreateDirectory(folder);
-            var path = Path.Combine(folder, name ?? Path.ChangeExtension(Path.GetFileName(source), ".jpg"));
+            var path = Path.Combine(folder, name);
             using (bitmap)
             using (var data = bitmap.Encode(SKEncodedImageFormat.Jpeg, quality))
             using (var file = File.Create(path))
