@@ -177,91 +177,9 @@ namespace SyriTix.Server {
     {
         CredencialAutenticacao CredencialAutenticacao { get; set; }
         string Url { get; set; }
-        System.Threading.Tasks.Task<ProfissionalParticipanteFichaEsus[]> ListarProfissionaisParticipantesFichaEsus(string cnes);
-        System.Threading.Tasks.Task<EsusLogImportacaoAtendimentoOdontologico[]> AtendimentoOdontologico(FichaAtendimentoOdontologicoMasterThrift pFicha, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> pCodigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarAtendimentoDocimicilar(FichaAtendimentoDomiciliarMasterThrift atendimentoDomiciliarThrift, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarMarcadoresConsumoAlimentar(FichaConsumoAlimentarThrift consumoAlimentarThrift, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacaoAtendimentoIndividual[]> CadastrarAtendimentoIndividual(FichaAtendimentoIndividualMasterThrift atendimentoIndividualMasterThrift, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacaoFichaComplementarZika[]> CadastrarFichaComplementarZikaMicrocefalia(FichaComplementarZikaMicrocefaliaThrift fichaComplementarThrift, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarAtividadeColetiva(FichaAtividadeColetivaThrift fichaColetivaParameter, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarFichaProcedimento(FichaProcedimentoMasterThrift fichaprocedimentoParameter, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarAvaliacaoElegibilidade(FichaAvaliacaoElegibilidadeThrift avaliacaoParameter, UsuarioCadastroFichaEsus usuarioCadastroFicha, System.Nullable<int> codigoAtendimento);
-        System.Threading.Tasks.Task RegistrarAtendimentoFaltoso(
-            int codigoAtendimento,
-            UsuarioCadastroFichaEsus usuarioAtendimento);
-
-        System.Threading.Tasks.Task<SubGrupo[]> ListarSubGruposProcedimentos(
-            string codigoProcedimento,
-            string cbo);
-
-        System.Threading.Tasks.Task<Procedimento[]> ListarProcedimentosPorEstabelecimentoSaude(
-            System.DateTime dataInicial,
-            System.DateTime dataFinal,
-            string cnes);
-
-        System.Threading.Tasks.Task<RelEsusExame[]> GeraRelatorioExamesProfissional(string cnes, string cpfProfissional, System.DateTime dataInicio, System.DateTime dataFim);
-
-        System.Threading.Tasks.Task<ProdutividadeFrequenciaProfissional> PesquisarProdutividadeFrequenciaProfissional(string cpfProfissional, string cnes, int mes, int ano);
-
-        System.Threading.Tasks.Task<FolhaPontoProfissional> PesquisarFolhaPontoProfissional(string cpfProfissional, string cnes, int mes, int ano);
-
-        System.Threading.Tasks.Task<EsusRelatorioAtendimentoMobile> GeraRelatorioAtendimentoConsolidadoProfissional(string cnes, string cpfProfissional, string pCbo, System.DateTime dataInicio, System.DateTime dataFim);
-
-        System.Threading.Tasks.Task<EsusRelatorioAnalitico> GeraRelatorioAtendimentoDetalhadoProfissional(string cnes, string cpfProfissional, string cbo, System.DateTime dataInicio, System.DateTime dataFim);
-        System.Threading.Tasks.Task<RelEficienciaProfConsolidado> GerarRelatorioEficienciaProfissionalConsolidadoPorAno(int ano, string cnes, string cpfProfissional, string codigoOcupacao);
-        System.Threading.Tasks.Task<RelEficienciaProfConsolidado> GerarRelatorioEficienciaProfissionalConsolidadoPorMes(int mes, int ano, string cnes, string cpfProfissional, string codigoOcupacao);
-        System.Threading.Tasks.Task<RelEficienciaProfDetalhado> GerarRelatorioEficienciaProfissionalDetalhado(int mes, int ano, string cnes, string cpfProfissional, string codigoOcupacao);
-        System.Threading.Tasks.Task<RegRelAgendaPrestador> GerarRelatorioAgendaPrestador(System.DateTime dataInicial, System.DateTime dataFinal, string cnes, string cpfProfissional, string codigoOcupacao, string codigoProcedimento, string codigoSubGrupoProcedimento);
-
-        System.Threading.Tasks.Task<EsusRelatorioExameProcedimento> GerarRelatorioProcedimentos(System.DateTime dataInicial, System.DateTime dataFinal, string cnes, string cpfProfissional, string codigoOcupacao);
-        System.Threading.Tasks.Task<FichaAvaliacaoElegibilidadeThrift> DownloadFichaAvaliacaoElegibilidadeAdmissao(int pCodigoFicha);
-
-        System.Threading.Tasks.Task<FichaAtendimentoDomiciliarMasterThrift> DownloadFichaAtendimentoDomiciliar(int pCodigoFicha);
-
-        System.Threading.Tasks.Task<FichaAtendimentoIndividualMasterThrift> DownloadFichaAtendimentoIndividual(int pCodigoFicha);
-
-        System.Threading.Tasks.Task<FichaAtendimentoOdontologicoMasterThrift> DownloadFichaAtendimentoOdontologico(int pCodigoFicha);
-
-        System.Threading.Tasks.Task<FichaComplementarZikaMicrocefaliaThrift> DownloadFichaComplementarZikaMicrocefalia(int codigoFicha);
-
-        System.Threading.Tasks.Task<FichaConsumoAlimentarThrift> DownloadFichaMarcadorConsumoAlimentar(int codigoFicha);
-
-        System.Threading.Tasks.Task<FichaProcedimentoMasterThrift> DownloadFichaProcedimentos(int codigoFicha);
-
-        System.Threading.Tasks.Task<FichaAtividadeColetivaThrift> DownloadFichaAtividadeColetiva(int pCodigoFicha);
-
-        System.Threading.Tasks.Task<FichaAtendimentoProfissional[]> PesquisarFichasProfissional(string cnes, string cpf, string cbo, System.DateTime dataInicialAtendimento, System.DateTime dataFinalAtendimento);
-        System.Threading.Tasks.Task<FichaAtendimentoProfissional[]> PesquisarFichasProfissionalCidadaoCPF(string cnesProfissional, string cpfProfissional, string cboProfissional, System.DateTime dataInicialAtendimento, System.DateTime dataFinalAtendimento, string cpfCidadao);
-
-        System.Threading.Tasks.Task<FichaAtendimentoProfissional[]> PesquisarFichasProfissionalCidadaoCNS(string cnesProfissional, string cpfProfissional, string cboProfissional, System.DateTime dataInicialAtendimento, System.DateTime dataFinalAtendimento, string cnsCidadao);
-        System.Threading.Tasks.Task<EsusAcompanhamentoVisita[]> ListarAcompanhamentosVisitaDomiciliarAtdSimplificado();
-
-        System.Threading.Tasks.Task<LocalFiltroMapaCondicaoSaude[]> ListarLocaisFiltroMapaCondicaoSaudeProfissional(string cnes);
-
-        System.Threading.Tasks.Task<EquipeMobile[]> ListarEquipesMapaCondicaoSaudeProfissional(string codigoLocal);
-
-        System.Threading.Tasks.Task<ProfissionalParticipanteFichaEsus[]> ListarAgentesSaudePorEquipeProfissional(string codigoMunicipio, string codigoArea, int sequencia);
-
-        System.Threading.Tasks.Task<EsusRegistroMapaCondicaoSaude[]> ListarLocaisMapaCondicaoSaudeProfissional(
-            int[] acompanhamentos, string codigoLocal, string codigoMunicipioEquipe, string codigoAreaEquipe,
-            System.Nullable<int> sequenciaEquipe, string cpfProfssional, System.Nullable<System.DateTime> dataInicialVisita,
-            System.Nullable<System.DateTime> dataFinalVisita, System.Nullable<bool> cidadaoSexoMasculino,
-            System.Nullable<int> inicioFxEtariaMesesCidadao, System.Nullable<int> finalFxEtariaMesesCidadao);
-        System.Threading.Tasks.Task<Cid[]> ListarCids(string conteudo);
-
         System.Threading.Tasks.Task<MedicamentoFarmaciaServicoVidaModel[]> ListarMedicamentosCadastrados();
 
         System.Threading.Tasks.Task<ImunobiologicoVacinaServicoVidaModel[]> ListarVacinasCadastradas();
-
-        System.Threading.Tasks.Task<EstabelecimentoSaudeAppMobile[]> ListarEstabelecimentosDisponibilidadeMedicamento(int codigoMedicamento);
-
-        System.Threading.Tasks.Task<EstabelecimentoSaudeAppMobile[]> ListarEstabelecimentosDisponibilidadeVacina(int codigoVacina);
 
         System.Threading.Tasks.Task<CBO[]> ListarEspecialidadesDisponiveisMarcacaoConsulta(string codigoCidadao);
 
@@ -275,8 +193,6 @@ namespace SyriTix.Server {
 
         System.Threading.Tasks.Task<string> MarcarConsultaCidadao(string codigoCidadao, int codigoAgenda, System.Nullable<int> codigoHorarioEspecifico);
 
-        System.Threading.Tasks.Task<GuiaAgendamentoRegulacaoServicoVidaModel> RetornaGuiaMarcacao(int codigoSolicitacao);
-
         System.Threading.Tasks.Task<IntegracaoPrefeituraBairro[]> BuscaRegistrosPrefeituraBairro(string guiPrefeituraBairro);
 
         System.Threading.Tasks.Task<IntegracaoPrefeituraBairro[]> BuscaUltimaAtualizacaoPrefeituraBairro(int IdentificadorProcedimento);
@@ -287,15 +203,7 @@ namespace SyriTix.Server {
 
         System.Threading.Tasks.Task<Municipio[]> PesquisarMunicipioPorEstado(string uf);
 
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarIndividuo(CadastroIndividualThrift cadastroParameter, UsuarioMobile Usuario);
-
-        System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarDomicilio(CadastroDomiciliarThrift cadastroParameter, UsuarioMobile Usuario);
-
         System.Threading.Tasks.Task<EsusLogImportacao[]> CadastrarVisitaDomiciliar(FichaVisitaDomiciliarMasterThrift visitaMasterParameter, UsuarioMobile Usuario);
-
-        System.Threading.Tasks.Task<UsuarioGestor> LoginPortalGestor(string cartaoSUS, string senha);
-
-        System.Threading.Tasks.Task<EstabelecimentoSaudeAppMobile[]> ListarUnidadesSaudeGestor(UsuarioGestor gestor);
 
         System.Threading.Tasks.Task<Paciente> PesquisarPorRG(string numeroRG);
 
@@ -320,8 +228,6 @@ namespace SyriTix.Server {
         System.Threading.Tasks.Task<string> QuantidadeVacinacoes();
 
         System.Threading.Tasks.Task<string> QuantidadeCartoesImpressos();
-
-        System.Threading.Tasks.Task<Cidadao> BuscarCidadaoPorCodigo(string codigoCidadao);
 
         System.Threading.Tasks.Task<RetornoAppVida> ChecarCadastroUsuario(string pCartaoSUSCPF, string pDataNascimento, string pEmail);
 
@@ -349,17 +255,11 @@ namespace SyriTix.Server {
 
         System.Threading.Tasks.Task<ReceitaMedicamentoAppMobile[]> ListarReceitasMedicamentosAppMobile(string pCodigoCidadao, System.Nullable<int> pAno, System.Nullable<int> pMes);
 
-        System.Threading.Tasks.Task<ReceitaMedicamentoAppMobile> DetalharReceitaMedicamentos(long codigoReceita);
-
         System.Threading.Tasks.Task<MedicamentoRecebidoAppMobile[]> ListarMedicamentosRecebidosAppMobile(string pCodigoCidadao, System.Nullable<int> pAno, System.Nullable<int> pMes);
-
-        System.Threading.Tasks.Task<MedicamentoRecebidoAppMobile> DetalharMedicamentoRecebido(int codigoAtendimento);
 
         System.Threading.Tasks.Task<PedidoLaboratorioAppMobile[]> ListarPedidosExameLaboratorialAppMobile(string pCodigoCidadao, System.Nullable<int> pAno, System.Nullable<int> pMes);
 
         System.Threading.Tasks.Task<byte[]> BuscarResultadoPedidoLaboratorioPDF(string codigoCidadao, string codigoPedido);
-
-        System.Threading.Tasks.Task<PedidoLaboratorioAppMobile> DetalharPedidoExameLaboratorial(string codigoAtendimento);
 
         System.Threading.Tasks.Task<long> AdicionarGlicoseCidadaoAppMobile(string codigoCidadao, string data, string horario, decimal resultado, bool jejum);
 
@@ -407,30 +307,6 @@ namespace SyriTix.Server {
 
         System.Threading.Tasks.Task<byte[]> BuscarFotoCidadao(string codigoCidadao);
 
-        System.Threading.Tasks.Task<CalendarioAtendimentoCidadao[]> ListarCalendarioAtendimentosCidadaoPorDia(string codigoCidadao, string data);
-
-        System.Threading.Tasks.Task<CalendarioAtendimentoCidadao[]> ListarCalendarioAtendimentosCidadaoPorMes(string codigoCidadao, int mes, int ano);
-
-        System.Threading.Tasks.Task<CalendarioAtendimentoCidadao[]> ListarCalendarioAtendimentosCidadaoPorPeriodo(string codigoCidadao, string dataInicialPesquisa, string dataFinalPesquisa);
-
-        System.Threading.Tasks.Task<AtendimentoCidadao[]> ListarAtendimentosCidadaoPortal(string codigoCidadao, System.DateTime dataInicialAtendimento, System.DateTime dataFinalAtendimento);
-
-        System.Threading.Tasks.Task<ReceitaMedicamentoAppMobile[]> PesquisarReceitasMedicamentosPorPaciente(string pCodigoPaciente, System.DateTime pDataInicial, System.DateTime pDataFinal);
-
-        System.Threading.Tasks.Task<DetalheVacinacaoAppMobile[]> PesquisarVacinasPorPaciente(string pCodigoPaciente, System.DateTime pDataInicial, System.DateTime pDataFinal);
-
-        System.Threading.Tasks.Task<ConfiguracoesAtendimentoProfissional> ListarConfiguracoesAtendimentoProfissional();
-
-        System.Threading.Tasks.Task<UsuarioProfissional> AutenticarProfissional(string documento, string senha);
-
-        System.Threading.Tasks.Task<AgendaProfissional[]> ListarAgendasProfissional(string cnes, int mes, int ano, string cpfProfissional, string cbo);
-        System.Threading.Tasks.Task<AgendaProfissional[]> ListarAgendasProfissionalPortalPorDia(string cnes, System.DateTime dia, string cpfProfissional, string cbo);
-
-        System.Threading.Tasks.Task<AgendaProfissional[]> ListarAgendasProfissionalPortalPorMes(string cnes, int mes, int ano, string cpfProfissional, string cbo);
-
-        System.Threading.Tasks.Task<AgendaProfissional[]> ListarAgendasProfissionalPortalPorPeriodo(string cnes, System.DateTime dataInicial, System.DateTime dataFinal, string cpfProfissional, string cbo);
-
-        System.Threading.Tasks.Task<AvisoProfissional[]> ListarAvisosProfissional();
         System.Threading.Tasks.Task<AvisoProfissional[]> ListarAvisosCidadao();
         System.Threading.Tasks.Task<Bairro[]> ListarBairroPorServicoMedicamento();
 

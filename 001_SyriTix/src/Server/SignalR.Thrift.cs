@@ -700,7 +700,7 @@ namespace SyriTix.Server {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="UnicaLotacaoHeaderThrift210")]
-    public class UnicaLotacaoHeaderThrift1 {
+    public class UnicaLotacaoHeaderThrift {
         
         private Isset15 __issetField;
         
@@ -785,7 +785,7 @@ namespace SyriTix.Server {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class FichaComplementarZikaMicrocefaliaThrift {
         
-        private UnicaLotacaoHeaderThrift1 headerTransportField;
+        private UnicaLotacaoHeaderThrift headerTransportField;
         
         private string uuidFichaField;
         
@@ -823,7 +823,7 @@ namespace SyriTix.Server {
         
         private Isset16 __issetField;
         
-        public UnicaLotacaoHeaderThrift1 HeaderTransport {
+        public UnicaLotacaoHeaderThrift HeaderTransport {
             get {
                 return this.headerTransportField;
             }
