@@ -327,7 +327,7 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
         
         private HeaderCdsCadastroThrift dadosGeraisField;
         
-        private EnderecoLocalPermanenciaThrift1 enderecoLocalPermanenciaField;
+        private EnderecoLocalPermanenciaThrift enderecoLocalPermanenciaField;
         
         private FamiliaRowThrift[] familiasField;
         
@@ -379,7 +379,7 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
             }
         }
         
-        public EnderecoLocalPermanenciaThrift1 EnderecoLocalPermanencia {
+        public EnderecoLocalPermanenciaThrift EnderecoLocalPermanencia {
             get {
                 return this.enderecoLocalPermanenciaField;
             }

@@ -303,6 +303,8 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
 
         private System.Threading.SendOrPostCallback AutenticarProfissionalPorCnesOperationCompleted;
 
+        private System.Threading.SendOrPostCallback SalvarDadosCadastraisUsuarioAppMobileOperationCompleted;
+        
         private bool useDefaultCredentialsSetExplicitly;
         
         public VidaWS() {
@@ -556,6 +558,44 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
         public event AlterarSenhaAcessoProfissionalCompletedEventHandler AlterarSenhaAcessoProfissionalCompleted;
         
         public event ObterEstabelecimentosPorProfissionalCompletedEventHandler ObterEstabelecimentosPorProfissionalCompleted;
+        
+        public event AdicionarAlergiaCidadaoAppMobileCompletedEventHandler AdicionarAlergiaCidadaoAppMobileCompleted;
+        
+        public event RemoverAlergiaCidadaoAppMobileCompletedEventHandler RemoverAlergiaCidadaoAppMobileCompleted;
+        
+        public event ListarAlergiasCidadaoAppMobileCompletedEventHandler ListarAlergiasCidadaoAppMobileCompleted;
+        
+        public event AdicionarPressaoCidadaoAppMobileCompletedEventHandler AdicionarPressaoCidadaoAppMobileCompleted;
+        
+        public event RemoverPressaoCidadaoAppMobileCompletedEventHandler RemoverPressaoCidadaoAppMobileCompleted;
+        
+        public event ListarPressaoCidadaAppMobileoCompletedEventHandler ListarPressaoCidadaAppMobileoCompleted;
+        
+        public event AdicionarNutricaoCidadaoAppMobileCompletedEventHandler AdicionarNutricaoCidadaoAppMobileCompleted;
+        
+        public event RemoverNutricaoCidadaoAppMobileCompletedEventHandler RemoverNutricaoCidadaoAppMobileCompleted;
+        
+        public event ListarNutricaoCidadaoAppMobileCompletedEventHandler ListarNutricaoCidadaoAppMobileCompleted;
+        
+        public event ListarPerguntasCondicaoSaudeAppMobileCompletedEventHandler ListarPerguntasCondicaoSaudeAppMobileCompleted;
+        
+        public event ListarPerguntasIdentificacaoPositivaCompletedEventHandler ListarPerguntasIdentificacaoPositivaCompleted;
+        
+        public event ResponderPerguntaCondicaoSaudeAppMobileCompletedEventHandler ResponderPerguntaCondicaoSaudeAppMobileCompleted;
+        
+        public event AtualizarCondicaoDoadorOrgaoCidadaoAppMobileCompletedEventHandler AtualizarCondicaoDoadorOrgaoCidadaoAppMobileCompleted;
+        
+        public event AtualizarTipoSanguineoCidadaoAppMobileCompletedEventHandler AtualizarTipoSanguineoCidadaoAppMobileCompleted;
+        
+        public event AvaliarAtendimentoCidadaoAppMobileCompletedEventHandler AvaliarAtendimentoCidadaoAppMobileCompleted;
+        
+        public event AtualizarFotoCidadaoCompletedEventHandler AtualizarFotoCidadaoCompleted;
+        
+        public event BuscarFotoCidadaoCompletedEventHandler BuscarFotoCidadaoCompleted;
+        
+        public event ResponderPerguntasIdentificacaoPositivaAppMobileCompletedEventHandler ResponderPerguntasIdentificacaoPositivaAppMobileCompleted;
+        
+        public event SalvarDadosCadastraisUsuarioAppMobileCompletedEventHandler SalvarDadosCadastraisUsuarioAppMobileCompleted;
         
         public new string Url {
             get {
