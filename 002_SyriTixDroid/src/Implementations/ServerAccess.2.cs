@@ -8,6 +8,14 @@ namespace SyriTix.Droid.Implementations
     using System.Threading.Tasks;
     using AutoMapper;
     using SyriTix.Server;
+    using VacinacaoServiceAppMobile = SyriTix.Server.VacinacaoServiceAppMobile;
+    using UsuarioMobileAppVida = SyriTix.Server.UsuarioMobileAppVida;
+    using CartaoSUS = SyriTix.Server.CartaoSUS;
+    using Paciente = SyriTix.Server.Paciente;
+    using Documento = SyriTix.Server.Documento;
+    using Logradouro = SyriTix.Server.Logradouro;
+    using Endereco = SyriTix.Server.Endereco;
+    using Municipio = SyriTix.Server.Municipio;
 
     public partial class ServerAccess : IServerAccess
     {
