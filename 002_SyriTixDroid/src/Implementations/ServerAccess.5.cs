@@ -150,7 +150,7 @@ namespace SyriTix.Droid.Implementations
                     });
                 }
             };
-            web.AtualizarTipoSanguineoCidadaoAppMobileAsync(codigoCidadao, tipoSanguineo, msgId);
+            web.AtualizarTipoSanguineoCidadaoAppMobileAsync(codigoCidadao, TransformarEnum(tipoSanguineo), msgId);
             return tcs.Task;
         }
 
@@ -173,7 +173,7 @@ namespace SyriTix.Droid.Implementations
                     });
                 }
             };
-            web.AvaliarAtendimentoCidadaoAppMobileAsync(codigoCidadao, codigoAtendimento, eDemandaAberta, classificacaoAtendimento, msgId);
+            web.AvaliarAtendimentoCidadaoAppMobileAsync(codigoCidadao, codigoAtendimento, eDemandaAberta, TransformarEnum(classificacaoAtendimento), msgId);
             return tcs.Task;
         }
 
@@ -257,6 +257,52 @@ namespace SyriTix.Droid.Implementations
             };
             web.BuscarResultadoPedidoLaboratorioPDFAsync(codigoCidadao, codigoPedido, msgId);
             return tcs.Task;
+        }
+
+        /// <summary>
+        /// Maps the app's EnumTipoSanguineoAppMobile to the proxy enum member of the same name.
+        /// </summary>
+        private WS.EnumTipoSanguineoAppMobile TransformarEnum(EnumTipoSanguineoAppMobile valor)
+        {
+            switch (valor)
+            {
+                case EnumTipoSanguineoAppMobile.A_POSITIVO:
+                    return WS.EnumTipoSanguineoAppMobile.A_POSITIVO;
+                case EnumTipoSanguineoAppMobile.A_NEGATIVO:
+                    return WS.EnumTipoSanguineoAppMobile.A_NEGATIVO;
+                case EnumTipoSanguineoAppMobile.AB_POSITIVO:
+                    return WS.EnumTipoSanguineoAppMobile.AB_POSITIVO;
+                case EnumTipoSanguineoAppMobile.AB_NEGATIVO:
+                    return WS.EnumTipoSanguineoAppMobile.AB_NEGATIVO;
+                case EnumTipoSanguineoAppMobile.B_POSITIVO:
+                    return WS.EnumTipoSanguineoAppMobile.B_POSITIVO;
+                case EnumTipoSanguineoAppMobile.B_NEGATIVO:
+                    return WS.EnumTipoSanguineoAppMobile.B_NEGATIVO;
+                case EnumTipoSanguineoAppMobile.O_POSITIVO:
+                    return WS.EnumTipoSanguineoAppMobile.O_POSITIVO;
+                case EnumTipoSanguineoAppMobile.O_NEGATIVO:
+                    return WS.EnumTipoSanguineoAppMobile.O_NEGATIVO;
+                default:
+                    throw new System.InvalidOperationException();
+            }
+        }
+
+        /// <summary>
+        /// Maps the app's EnumClassificacaoAtendimentoCidadaoAppMobile to the proxy enum member of the same name.
+        /// </summary>
+        private WS.EnumClassificacaoAtendimentoCidadaoAppMobile TransformarEnum(EnumClassificacaoAtendimentoCidadaoAppMobile valor)
+        {
+            switch (valor)
+            {
+                case EnumClassificacaoAtendimentoCidadaoAppMobile.Bom:
+                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.Bom;
+                case EnumClassificacaoAtendimentoCidadaoAppMobile.Ruim:
+                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.Ruim;
+                case EnumClassificacaoAtendimentoCidadaoAppMobile.NaoQueroOpinar:
+                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.NaoQueroOpinar;
+                default:
+                    throw new System.InvalidOperationException();
+            }
         }
     }
 }

@@ -111,5 +111,33 @@ namespace SyriTix.Droid.Implementations
 
             return source.Task;
         }
+
+        public Task<bool> SalvarDadosCadastraisUsuarioAppMobile(string codigo, string CEP, string telefone, string email, string municipio, string tipoLogradouro, string logradouro, string numero, string complemento, string bairro, bool eWhatsapp)
+        {
+            var msgId = new object();
+            var source = new TaskCompletionSource<bool>();
+
+            br.gov.ba.ixravan.saude.homologacao.webservicevida.www.SalvarDadosCadastraisUsuarioAppMobileCompletedEventHandler handler = null;
+            web.SalvarDadosCadastraisUsuarioAppMobileCompleted += handler = (sender, e) =>
+            {
+                if (e.UserState != msgId)
+                    return;
+                web.SalvarDadosCadastraisUsuarioAppMobileCompleted -= handler;
+
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    if (e.Error != null)
+                    {
+                        source.SetException(e.Error);
+                        return;
+                    }
+
+                    source.SetResult(e.Result);
+                });
+            };
+            web.SalvarDadosCadastraisUsuarioAppMobileAsync(codigo, CEP, telefone, email, municipio, tipoLogradouro, logradouro, numero, complemento, bairro, eWhatsapp, msgId);
+
+            return source.Task;
+        }
     }
 }
