@@ -1,7 +1,5 @@
 using System;
-using SyriTix.Helpers;
 using SyriTix.Interfaces;
-using SyriTix.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

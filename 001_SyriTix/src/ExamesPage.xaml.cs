@@ -1,15 +1,12 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.Maps;
-using VidaMais.Enums;
 using System.Net.Http;
 using Newtonsoft.Json;
-using VidaMais.Models;
 using System.Runtime.CompilerServices;
 using System.Net.Http.Headers;
 using Plugin.Geolocator;
 using Plugin.Geolocator.Abstractions;
-using VidaMais.Helpers;
 
 #if __IOS__
 using UIKit;

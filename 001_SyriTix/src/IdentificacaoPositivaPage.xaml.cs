@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SyriTix.Server;
-using VidaMais.Helpers;
 
 namespace SyriTix
 {

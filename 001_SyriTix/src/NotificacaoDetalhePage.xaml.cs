@@ -1,4 +1,3 @@
-using SyriTix.Business;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

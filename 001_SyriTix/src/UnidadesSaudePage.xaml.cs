@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using VidaMais.Models;
 using Plugin.Geolocator;
 using Xamarin.Forms.Maps;
 using Plugin.Media;

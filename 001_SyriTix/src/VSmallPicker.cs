@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace SyriTix
+{
+    /// <summary>
+    /// Picker compacto usado nos filtros; adds nothing to Picker.
+    /// </summary>
+    public class VSmallPicker : Picker
+    {
+    }
+}
