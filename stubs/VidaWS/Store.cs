@@ -188,7 +188,7 @@ namespace VidaWS
         public List<ProfissionalAgenda> Profissionais { get; set; } = new();
         public List<Agenda> Agendas { get; set; } = new();
 
-        long _ultimoId = 1000;
+        long _ultimoId = 10000;
 
         public long NovoId() => ++_ultimoId;
 
