@@ -69,4 +69,6 @@ app.MapGet("/estoque/medicamentos", (HttpRequest req) => Results.Json(Estoque(re
     }),
 }), json));
 
+// Printed so a caller that asked for port 0 learns the port.
+app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("VidaWS listening on " + string.Join(" ", app.Urls)));
 app.Run();
