@@ -17,7 +17,6 @@ namespace VidaWS
         public string Complemento { get; set; }
         public string Bairro { get; set; }
         public string Municipio { get; set; }
-        public string UF { get; set; }
     }
 
     public class Vacinacao
@@ -73,7 +72,6 @@ namespace VidaWS
         public string Codigo { get; set; }
         public string Nome { get; set; }
         public string NomeMae { get; set; }
-        public string Sexo { get; set; }
         public string CPF { get; set; }
         public List<string> Cartoes { get; set; } = new();
         public DateTime DataNascimento { get; set; }

@@ -174,7 +174,7 @@ namespace VidaWS
             var p = S.PorCodigo(codigo);
             if (p == null)
                 return false;
-            p.Endereco = new EnderecoPessoa { CEP = Store.Digitos(CEP), TipoLogradouro = tipoLogradouro, Logradouro = logradouro, Numero = numero, Complemento = complemento, Bairro = bairro, Municipio = municipio, UF = p.Endereco.UF };
+            p.Endereco = new EnderecoPessoa { CEP = Store.Digitos(CEP), TipoLogradouro = tipoLogradouro, Logradouro = logradouro, Numero = numero, Complemento = complemento, Bairro = bairro, Municipio = municipio };
             p.Telefone = telefone;
             p.Email = email;
             p.EWhatsapp = eWhatsapp;
