@@ -428,7 +428,7 @@ namespace VidaWS
 
         public AgendaRegulacaoServicoVidaModel[] BuscarAgendasDisponiveisMarcacaoConsulta(string codigoCidadao, string codigoEspecialidade, string codigoSubGrupo, string codigoProfissional) => S.Ler(() =>
             S.Agendas.Where(a => a.Especialidade == codigoEspecialidade && a.Data >= DateTime.Today
-                    && (string.IsNullOrEmpty(codigoSubGrupo) || a.SubGrupo == codigoSubGrupo)
+                    && (codigoSubGrupo is null or "" or "0" || a.SubGrupo == codigoSubGrupo)
                     && (string.IsNullOrEmpty(codigoProfissional) || a.Profissional == codigoProfissional))
                 .OrderBy(a => a.Data)
                 .Select(a => new AgendaRegulacaoServicoVidaModel
