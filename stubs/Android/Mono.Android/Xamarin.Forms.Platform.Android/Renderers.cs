@@ -1,0 +1,76 @@
+// Stands in for Xamarin.Forms.Platform.Android's renderer base classes and [ExportRenderer], with the members
+// the head's renderers use. Off-device no renderer is created (nothing is drawn); Forms.Init still registers
+// them as Android does.
+using System;
+using Android.Content;
+using Android.Views;
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+    {
+        public ElementChangedEventArgs(TElement oldElement, TElement newElement)
+        {
+            OldElement = oldElement;
+            NewElement = newElement;
+        }
+
+        public TElement OldElement { get; }
+        public TElement NewElement { get; }
+    }
+
+    public abstract class ViewRenderer<TView, TNativeView> : ViewGroup where TView : View where TNativeView : global::Android.Views.View
+    {
+        protected ViewRenderer(Context context) : base(context) { }
+
+        public TView Element { get; private set; }
+
+        public TNativeView Control { get; protected set; }
+
+        /// <summary>Attaches the renderer to a Forms element.</summary>
+        public void SetElement(TView element)
+        {
+            var old = Element;
+            Element = element;
+            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
+        }
+
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
+    }
+
+    public class FormsEditText : global::Android.Widget.EditText
+    {
+        public FormsEditText(Context context) : base(context) { }
+    }
+
+    public class EntryRenderer : ViewRenderer<Entry, FormsEditText>
+    {
+        public EntryRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
+        {
+            if (e.NewElement != null && Control == null)
+                Control = new FormsEditText(Context);
+        }
+    }
+
+    public class ImageRenderer : ViewRenderer<Image, global::Android.Widget.ImageView>
+    {
+        public ImageRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Image> e)
+        {
+            if (e.NewElement != null && Control == null)
+                Control = new global::Android.Widget.ImageView(Context);
+        }
+    }
+}
