@@ -30,7 +30,8 @@ namespace Xamarin.Forms.Platform.Android
                 if (e.PropertyName == nameof(Application.MainPage))
                     SetMainPage();
             };
-            SetMainPage();
+            // Shown once the activity has resumed, as Android attaches the window after OnResume.
+            Device.BeginInvokeOnMainThread(SetMainPage);
         }
 
         /// <summary>The page in front: the last modal, else the MainPage.</summary>
@@ -115,9 +116,9 @@ namespace Xamarin.Forms.Platform.Android
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     Forms.OnAlertShown(page, args);
-                    if (!args.Result.Task.IsCompleted)
-                        args.SetResult(args.Accept != null);
-                    Console.WriteLine("Alert answered: " + (args.Result.Task.Result ? args.Accept : args.Cancel));
+                    var accept = args.Result.Task.IsCompleted ? args.Result.Task.Result : args.Accept != null;
+                    Console.WriteLine("Alert answered: " + (accept ? args.Accept : args.Cancel));
+                    args.SetResult(accept);
                 });
             });
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(dialogs, Page.ActionSheetSignalName, (page, args) =>
@@ -126,9 +127,9 @@ namespace Xamarin.Forms.Platform.Android
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     Forms.OnActionSheetShown(page, args);
-                    if (!args.Result.Task.IsCompleted)
-                        args.SetResult(args.Destruction ?? args.Buttons?.FirstOrDefault() ?? args.Cancel);
-                    Console.WriteLine("Action sheet answered: " + args.Result.Task.Result);
+                    var answer = args.Result.Task.IsCompleted ? args.Result.Task.Result : args.Destruction ?? args.Buttons?.FirstOrDefault() ?? args.Cancel;
+                    Console.WriteLine("Action sheet answered: " + answer);
+                    args.SetResult(answer);
                 });
             });
         }
