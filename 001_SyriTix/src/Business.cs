@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using SyriTix.Server;
 using System.Globalization;
 using Xamarin.Forms;
-using VidaMais.Interfaces;
+using SyriTix.Interfaces;
 using Plugin.Geolocator;
 using Xamarin.Forms.Maps;
 

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Xamarin.Forms;
+using SyriTix.Interfaces;
 
 using System.Collections.Generic;
 

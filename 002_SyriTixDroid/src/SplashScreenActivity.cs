@@ -20,9 +20,9 @@ namespace SyriTix.Droid
               ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class SplashScreenActivity : Activity
     {
-        public override void OnCreate(Bundle savedInstanceState, PersistableBundle persistentState)
+        protected override void OnCreate(Bundle savedInstanceState)
         {
-            base.OnCreate(savedInstanceState, persistentState);
+            base.OnCreate(savedInstanceState);
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
         }
 

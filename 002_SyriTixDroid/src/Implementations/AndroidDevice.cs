@@ -1,4 +1,4 @@
-using VidaMais.Interfaces;
+using SyriTix.Interfaces;
 using SyriTix.Droid.Implementations;
 
 namespace SyriTix.Droid.Implementations

@@ -47,6 +47,7 @@ namespace Xamarin.Forms.Platform.Android
 
         void Show(Page root)
         {
+            Print(root);
             Attach(root);
             root.DescendantAdded += (s, e) =>
             {
@@ -54,7 +55,6 @@ namespace Xamarin.Forms.Platform.Android
                     Attach(page);
             };
             root.Layout(new Rectangle(Point.Zero, Device.Info.ScaledScreenSize));
-            Print(root);
             root.SendAppearing();
         }
 

@@ -1,0 +1,16 @@
+using Firebase.Iid;
+using SyriTix.Interfaces;
+
+namespace SyriTix.Droid.Implementations
+{
+    /// <summary>
+    /// Gives the shared code this install's push registration token.
+    /// </summary>
+    public class NotificationUtil : INotificationUtil
+    {
+        public string GetDeviceToken()
+        {
+            return FirebaseInstanceId.Instance.Token;
+        }
+    }
+}
