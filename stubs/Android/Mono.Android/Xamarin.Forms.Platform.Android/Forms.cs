@@ -11,8 +11,6 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         /// <summary>Raised on the main thread for each page brought to the front (MainPage, pushes, pops, modals).</summary>
         public static event Action<Page> PageShown;
 
@@ -41,7 +39,6 @@ namespace Xamarin.Forms
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             FormsPlatform.SubscribeDialogs();
-            IsInitialized = true;
         }
 
         internal static void OnPageShown(Page page) => PageShown?.Invoke(page);
