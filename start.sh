@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Starts the program: the server stand-in on this machine, then the app on the Android stand-in.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build SyriTix.sln -v q -nologo
+export SYRITIX_SERVER="${SYRITIX_SERVER:-http://127.0.0.1:5080}"
+dotnet stubs/VidaWS/bin/Debug/net10.0/VidaWS.dll --urls "$SYRITIX_SERVER" &
+server=$!
+trap 'kill $server' EXIT
+sleep 3
+mono stubs/Android/Launcher/bin/Debug/net48/Launcher.exe 002_SyriTixDroid/bin/Debug/net48/SyriTixDroid.dll
