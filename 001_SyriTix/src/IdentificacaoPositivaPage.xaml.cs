@@ -60,7 +60,7 @@ namespace SyriTix
             Controllers = PerguntaController.GerarTodoUI(this, Perguntas, content);
         }
 
-        async Task SalvarButton_Clicked(object sender, EventArgs e)
+        async void SalvarButton_Clicked(object sender, EventArgs e)
         {
             List<RespostaPerguntaAppMobile> respostas = new List<RespostaPerguntaAppMobile>();
 

@@ -46,6 +46,10 @@ namespace SyriTix
             {
                 await GoToNotificacoes();
             });
+            GoToInformativoVacinaCommand = CreateCommand(async () =>
+            {
+                await GoToInformativoVacina();
+            });
 
             // Starts in the writing state, presumably cleared by Protected when OnAppearing
             // finishes.
@@ -226,5 +230,6 @@ namespace SyriTix
         public ICommand GoToMedicamentosCommand { get; set; }
         public ICommand GoToCartaoSUSCommand { get; set; }
         public ICommand GoToNotificacoesCommand { get; set; }
+        public ICommand GoToInformativoVacinaCommand { get; set; }
     }
 }

@@ -5,6 +5,7 @@ using Xamarin.Forms.Xaml;
 
 namespace SyriTix
 {
+	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class MenuPage : VContentPage
 	{
 		public MenuPage()
