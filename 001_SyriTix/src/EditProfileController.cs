@@ -23,11 +23,17 @@ namespace SyriTix
 
         private async Task Salvar()
         {
-            // The WhatsApp flag is not passed; a fixed false is sent with the address fields.
-            await Business.Current.SalvarDadosCadastrais(CEP, Telefone, Email, Municipio, TipoLogradouro, Logradouro, Numero, Complemento, Bairro, false);
-            // The page closes only after the save completes, so a failed save leaves the user on
-            // the form.
-            await Owner.Navigation.PopAsync();
+            await Protected(async () =>
+            {
+                // The WhatsApp flag is not passed; a fixed false is sent with the address fields.
+                await Business.Current.SalvarDadosCadastrais(CEP, Telefone, Email, Municipio, TipoLogradouro, Logradouro, Numero, Complemento, Bairro, false);
+                // Logs in again so the stored login, which the profile shows, has the saved data.
+                await Business.Current.Relogar();
+                // The page closes only after the save completes, so a failed save leaves the user on
+                // the form.
+                await Owner.Navigation.PopAsync();
+            }
+            , ProtectedFlags.SetWriting);
         }
 
         /// <summary>
@@ -36,26 +42,33 @@ namespace SyriTix
         /// </summary>
         private async System.Threading.Tasks.Task PesquisarCEP()
         {
-            var ret = await Business.Current.PesquisarEnderecoPorCEP(CEP);
-            Bairro = ret.Bairro;
-            Municipio = ret.Cidade;
-            Logradouro = ret.NomeLogradouro;
-            TipoLogradouro = ret.Tipo;
+            await Protected(async () =>
+            {
+                var ret = await Business.Current.PesquisarEnderecoPorCEP(CEP);
+                Bairro = ret.Bairro;
+                Municipio = ret.Cidade;
+                Logradouro = ret.NomeLogradouro;
+                TipoLogradouro = ret.Tipo;
+            }
+            , ProtectedFlags.SetLoading);
         }
 
         /// <summary>
-        /// These are plain auto-properties, so values set by the postal code lookup raise no change
-        /// event for bindings.
+        /// The fields the postal code lookup fills raise change events, so the page shows them.
         /// </summary>
         public string CEP { get; set; }
         public string Telefone { get; set; }
         public string Email { get; set; }
-        public string Municipio { get; set; }
-        public string TipoLogradouro { get; set; }
-        public string Logradouro { get; set; }
+        public string Municipio { get { return _Municipio; } set { if (_Municipio != value) { _Municipio = value; FirePropertyChanged("Municipio"); } } }
+        private string _Municipio;
+        public string TipoLogradouro { get { return _TipoLogradouro; } set { if (_TipoLogradouro != value) { _TipoLogradouro = value; FirePropertyChanged("TipoLogradouro"); } } }
+        private string _TipoLogradouro;
+        public string Logradouro { get { return _Logradouro; } set { if (_Logradouro != value) { _Logradouro = value; FirePropertyChanged("Logradouro"); } } }
+        private string _Logradouro;
         public string Numero { get; set; }
         public string Complemento { get; set; }
-        public string Bairro { get; set; }
+        public string Bairro { get { return _Bairro; } set { if (_Bairro != value) { _Bairro = value; FirePropertyChanged("Bairro"); } } }
+        private string _Bairro;
         public Boolean eWhatsapp {get; set;}
 
         public ICommand SalvarCommand { get; set; }

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using Xamarin.Forms.Xaml;
 
 namespace SyriTix {
-	[XamlFilePath ("Modals\\TelefoneModal.xaml")]
 	[XamlCompilation (XamlCompilationOptions.Compile)]
 	public partial class TelefoneModal : VContentView {
 		public TelefoneModal ()
