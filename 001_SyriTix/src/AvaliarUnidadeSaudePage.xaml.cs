@@ -6,10 +6,12 @@ namespace SyriTix
     [XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AvaliarUnidadeSaudePage : VContentPage
 	{
-		public AvaliarUnidadeSaudePage ()
+		public AvaliarUnidadeSaudePage (string nomeUnidade)
 		{
-			// Builds the compiled XAML; bindings resolve only after a BindingContext is assigned.
+			// Builds the compiled XAML; bindings resolve once the controller becomes the BindingContext.
 			InitializeComponent();
+
+			Controller = new AvaliarUnidadeSaudeController(this, nomeUnidade);
 		}
 	}
 }

@@ -119,7 +119,7 @@ namespace SyriTix
 
         async Task Avaliar()
         {
-            await Owner.Navigation.PushAsync(new AvaliarUnidadeSaudePage());
+            await Owner.Navigation.PushAsync(new AvaliarUnidadeSaudePage(NomeUnidade));
         }
 
         async Task Ligar()
