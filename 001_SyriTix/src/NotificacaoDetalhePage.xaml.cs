@@ -1,4 +1,3 @@
-using SyriTix.Business;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -14,6 +13,8 @@ namespace SyriTix
 			// InitializeComponent must run first; it assigns the Image element named in the XAML.
 			InitializeComponent ();
             Image.Source = aviso.ImageSource;
+
+            Controller = new NotificacaoDetalheController(aviso, this);
 		}
     }
 }
