@@ -159,7 +159,7 @@ namespace SyriTix
                 var panterior = Owner.Navigation.NavigationStack[Owner.Navigation.NavigationStack.Count - 2] as VContentPage;
                 dynamic AnteriorController = panterior.Controller;
 
-                if (Categoria == EnumCategoriaAlergiaAppMobile.Alimento)
+                if (Categoria == EnumCategoriaAlergiaAppMobile.Alimentar)
                     list = AnteriorController.AlimentarItems;
                 else if (Categoria == EnumCategoriaAlergiaAppMobile.Medicamento)
                     list = AnteriorController.MedicamentoItems;
@@ -172,7 +172,7 @@ namespace SyriTix
                 // reassigning is what lets the previous screen see the alphabetical order.
                 list = list.OrderBy(itemList => itemList.Alergia).ToList();
 
-                if (Categoria == EnumCategoriaAlergiaAppMobile.Alimento)
+                if (Categoria == EnumCategoriaAlergiaAppMobile.Alimentar)
                     AnteriorController.AlimentarItems = list;
                 else if (Categoria == EnumCategoriaAlergiaAppMobile.Medicamento)
                     AnteriorController.MedicamentoItems = list;

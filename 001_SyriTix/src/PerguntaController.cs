@@ -112,13 +112,25 @@ namespace SyriTix
 		}
 
 		/// <summary>
-		/// Walks up to the root controller; the base version saves nothing itself at any level.
+		/// Walks up to the root controller, which sends its answer (with the follow-up answer inside
+		/// it) on a health-conditions page; positive identification sends all answers together.
 		/// </summary>
 		protected async Task Salvar ()
 		{
 			if (this.Parente != null)
 			{
 				await this.Parente.Salvar ();
+			}
+			else if (this.Contexto is CondicoesSaudePage)
+			{
+				try
+				{
+					await Business.Current.SalvarResposta (this.Resposta);
+				}
+				catch (Exception e)
+				{
+					await this.Contexto.DisplayAlert ("Atenção", e.Message, "Ok");
+				}
 			}
 		}
 
