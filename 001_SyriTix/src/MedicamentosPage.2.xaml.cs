@@ -1,17 +1,9 @@
-using Messier16.Forms.Controls;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace SyriTix
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class MedicamentosPage : VContentPage
 	{
-		public MedicamentosPage()
-		{
-			InitializeComponent();
-		}
-
 		private static DataTemplate CreateNomeTemplate()
 		{
 			return new DataTemplate(() =>

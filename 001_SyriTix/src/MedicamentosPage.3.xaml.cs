@@ -1,20 +1,17 @@
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace SyriTix
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MedicamentosPage : VContentPage
     {
-        public MedicamentosPage()
+        /// <summary>
+        /// Builds the prescription row for the "Receitas" list.
+        /// </summary>
+        private static DataTemplate CreateReceitaTemplate()
         {
-            // InitializeComponent must run first: it creates lvwMedicamento from the XAML, so the
-            // template assignment below would hit a null field without it.
-            InitializeComponent();
-
             // The factory runs once per cell the list creates, so every row gets its own set of
             // views and bindings.
-            lvwMedicamento.ItemTemplate = new DataTemplate(() =>
+            return new DataTemplate(() =>
             {
                 var view = new StackLayout
                 {

@@ -11,7 +11,7 @@ namespace SyriTix
         private VSmallPicker pickerPeriodo2;
         private ListView listView2;
 
-        public MedicamentosPage()
+        public MedicamentosPage(bool logado)
         {
             // This must run first, because it is what assigns pickerPeriodo1, listView1,
             // pickerPeriodo2 and listView2. The StyleId lines below would throw a
@@ -19,12 +19,16 @@ namespace SyriTix
             InitializeComponent();
             SetValue(NavigationPage.HasNavigationBarProperty, false);
             SetValue(TitleProperty, "Medicamentos");
-            SetBinding(GoBackCommandProperty, "GoBackCommand");
+            this.SetBinding(GoBackCommandProperty, "GoBackCommand");
             pickerPeriodo1.StyleId = "pickerPeriodo1";
             listView1.StyleId = "listView1";
 
             pickerPeriodo2.StyleId = "pickerPeriodo2";
             listView2.StyleId = "listView2";
+            IconImageSource = "medicamentos.png";
+            AutomationId = "FarmaciaPopularPage";
+
+            Controller = new MedicamentosController(this, logado);
         }
 
         private static T Recurso<T>(string chave)
@@ -89,14 +93,7 @@ namespace SyriTix
             listaMedicamentos.SetBinding(ListView.SelectedItemProperty, "MedicamentoTab");
             listaMedicamentos.SetBinding(IsVisibleProperty, "ListViewMedicamentoIsVisible");
             listaMedicamentos.SetBinding(ListView.ItemsSourceProperty, "Medicamentos");
-
-            var templateMedicamentos = new DataTemplate();
-            ((Xamarin.Forms.Internals.IDataTemplate)templateMedicamentos).LoadTemplate = new TemplateMedicamentos
-            {
-                parentValues = new object[] { templateMedicamentos, listaMedicamentos, frameListaMedicamentos, stackMedicamento, gridPesquisa, abaDisponibilidade, tabNavigation, this },
-                root = this
-            }.LoadDataTemplate;
-            listaMedicamentos.ItemTemplate = templateMedicamentos;
+            listaMedicamentos.ItemTemplate = CreateNomeTemplate();
 
             frameListaMedicamentos.Content = listaMedicamentos;
             stackMedicamento.Children.Add(frameListaMedicamentos);
@@ -269,14 +266,7 @@ namespace SyriTix
             listaDisponibilidade.SetBinding(EventBehavior.SelectCommandProperty, "DetalhesCommand");
             listaDisponibilidade.SetBinding(IsVisibleProperty, "NotCarregandoDisponibilidadeEstoque");
             listaDisponibilidade.SetBinding(ListView.ItemsSourceProperty, "DisponibilidadeEstoque");
-
-            var templateDisponibilidade = new DataTemplate();
-            ((Xamarin.Forms.Internals.IDataTemplate)templateDisponibilidade).LoadTemplate = new TemplateDisponibilidade
-            {
-                parentValues = new object[] { templateDisponibilidade, listaDisponibilidade, abaDisponibilidade, tabNavigation, this },
-                root = this
-            }.LoadDataTemplate;
-            listaDisponibilidade.ItemTemplate = templateDisponibilidade;
+            listaDisponibilidade.ItemTemplate = CreateFarmaciaTemplate();
 
             abaDisponibilidade.Children.Add(listaDisponibilidade);
             tabNavigation.Tabs.Add(abaDisponibilidade);
@@ -315,14 +305,7 @@ namespace SyriTix
             listView1.SetBinding(IsVisibleProperty, "NotCarregandoReceitasMedicamentos");
             listView1.SetBinding(EventBehavior.SelectCommandProperty, "DetalhesReceitaCommand");
             listView1.SetBinding(ListView.ItemsSourceProperty, "ReceitasMedicamentos");
-
-            var templateReceitas = new DataTemplate();
-            ((Xamarin.Forms.Internals.IDataTemplate)templateReceitas).LoadTemplate = new TemplateReceitas
-            {
-                parentValues = new object[] { templateReceitas, listView1, abaReceitas, tabNavigation, this },
-                root = this
-            }.LoadDataTemplate;
-            listView1.ItemTemplate = templateReceitas;
+            listView1.ItemTemplate = CreateReceitaTemplate();
 
             abaReceitas.Children.Add(listView1);
             tabNavigation.Tabs.Add(abaReceitas);
@@ -359,16 +342,10 @@ namespace SyriTix
                 HasUnevenRows = true
             };
             listView2.SetValue(EventBehavior.UnselectableProperty, true);
+            listView2.AutomationId = "FarmaciaPopularListView";
             listView2.SetBinding(IsVisibleProperty, "NotCarregandoMedicamentosRecebidos");
             listView2.SetBinding(ListView.ItemsSourceProperty, "MedicamentosRecebidos");
-
-            var templateRecebidos = new DataTemplate();
-            ((Xamarin.Forms.Internals.IDataTemplate)templateRecebidos).LoadTemplate = new TemplateRecebidos
-            {
-                parentValues = new object[] { templateRecebidos, listView2, abaRecebidos, tabNavigation, this },
-                root = this
-            }.LoadDataTemplate;
-            listView2.ItemTemplate = templateRecebidos;
+            listView2.ItemTemplate = CreateRecebidoTemplate();
 
             abaRecebidos.Children.Add(listView2);
             tabNavigation.Tabs.Add(abaRecebidos);
@@ -453,6 +430,71 @@ namespace SyriTix
 
             frame.Content = stackExterno;
             return frame;
+        }
+
+        /// <summary>
+        /// Builds the received-medicine row: name and prescription, the dispensing date and
+        /// quantity, the unit, and the next dispensing with the quantity still to receive.
+        /// </summary>
+        private static DataTemplate CreateRecebidoTemplate()
+        {
+            return new DataTemplate(() =>
+            {
+                var nome = new Label { FontAttributes = FontAttributes.Bold, FontSize = 12, TextColor = Color.FromHex("#0172BC") };
+                nome.SetBinding(Label.TextProperty, "Nome");
+
+                var dados = new StackLayout
+                {
+                    VerticalOptions = LayoutOptions.Center,
+                    HorizontalOptions = LayoutOptions.FillAndExpand,
+                    Spacing = 0,
+                    Margin = 0,
+                    Padding = 0,
+                    Children =
+                    {
+                        nome,
+                        CriarLinhaRecebido(11, Color.FromHex("#0172BC"), "Receita:", "CodigoReceita"),
+                        CriarLinhaRecebido(9, Color.Black, "Retirado em:", "DataDispensacao", "Qtd:", "Quantidade"),
+                        CriarLinhaRecebido(9, Color.Black, "Unidade:", "Unidade"),
+                        CriarLinhaRecebido(9, Color.Black, "Próximo em:", "DataProximaDispensacao", "Qtd a Receber:", "SaldoRestanteMedicamento")
+                    }
+                };
+
+                var linha = new StackLayout
+                {
+                    Orientation = StackOrientation.Horizontal,
+                    Spacing = 10,
+                    Margin = new Thickness(10, 8, 10, 8),
+                    Padding = 0,
+                    Children = { new Image { Source = "medicamentos_bullet.png", HeightRequest = 45, WidthRequest = 45 }, dados }
+                };
+
+                return new ViewCell
+                {
+                    View = new StackLayout
+                    {
+                        Spacing = 0,
+                        Children = { linha, new StackLayout { HeightRequest = 1, BackgroundColor = Color.FromHex("#C8C7CC") } }
+                    }
+                };
+            });
+        }
+
+        /// <summary>
+        /// One line of bold titles, each followed by the value bound at the path after it.
+        /// </summary>
+        private static StackLayout CriarLinhaRecebido(double tamanho, Color cor, params string[] titulosECaminhos)
+        {
+            var linha = new StackLayout { Orientation = StackOrientation.Horizontal };
+            for (int i = 0; i < titulosECaminhos.Length; i += 2)
+            {
+                linha.Children.Add(new Label { Text = titulosECaminhos[i], FontSize = tamanho, TextColor = cor, FontAttributes = FontAttributes.Bold });
+
+                var valor = new Label { FontSize = tamanho, TextColor = cor };
+                valor.SetBinding(Label.TextProperty, titulosECaminhos[i + 1]);
+                linha.Children.Add(valor);
+            }
+            return linha;
         }
 
         private static StackLayout CriarSeparador()

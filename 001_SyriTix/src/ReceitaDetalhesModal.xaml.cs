@@ -1,4 +1,3 @@
-using SyriTix.Controllers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
