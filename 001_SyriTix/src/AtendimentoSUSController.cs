@@ -173,6 +173,15 @@ namespace SyriTix
 
         protected override Task OnAppearing()
         {
+            // The pickers clear their selection when their lists arrive after it, so the
+            // selections are given again now, without a reload each, before the one load.
+            _Mes = DateTime.Today.Month.GetMes();
+            _Ano = DateTime.Today.Year.ToString();
+            _Situacao = "Situação";
+            FirePropertyChanged(nameof(Mes));
+            FirePropertyChanged(nameof(Ano));
+            FirePropertyChanged(nameof(Situacao));
+
             return AsyncCarregarAtendimentos();
         }
 

@@ -135,6 +135,15 @@ namespace SyriTix
                 // ends.
                 NotCarregandoDisponibilidadeEstoque = false;
 
+                // The period pickers clear their selection when their lists arrive after it, so
+                // the selections are given again now; the lists load when their tab is chosen.
+                _AnoTabReceitas = _AnoTabMedicamentos = DateTime.Today.Year.ToString();
+                _MesTabReceitas = _MesTabMedicamentos = DateTime.Today.Month.GetMes();
+                FirePropertyChanged(nameof(AnoTabReceitas));
+                FirePropertyChanged(nameof(MesTabReceitas));
+                FirePropertyChanged(nameof(AnoTabMedicamentos));
+                FirePropertyChanged(nameof(MesTabMedicamentos));
+
                 TodosMedicamentos = await Business.Current.GetMedicamentosCadastrados();
             });
         }
