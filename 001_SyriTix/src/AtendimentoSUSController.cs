@@ -16,12 +16,12 @@ namespace SyriTix
         bool _CarregandoAtendimentos;
         List<BusinessAtendimento> _Atendimentos = new List<BusinessAtendimento>();
         string _Mes = DateTime.Today.Month.GetMes();
-        List<string> _TodosMeses = Extensions.TodosMeses(true).ToList();
+        public List<string> TodosMeses { get; } = Extensions.TodosMeses(true).ToList();
         string _Ano = DateTime.Today.Year.ToString();
-        List<string> _TodosAnos = Extensions.TodosAnos(true, 12).ToList();
+        public List<string> TodosAnos { get; } = Extensions.TodosAnos(true, 12).ToList();
         string _Situacao = "Situação";
         // "Situação" is the placeholder that Business.GetAtendimentos reads as any situation.
-        List<string> _TodasSituacoes = new[] { "Situação" }
+        public List<string> TodasSituacoes { get; } = new[] { "Situação" }
             .Concat(Enum.GetValues(typeof(EnumSituacaoAtendimentoAppMobile)).Cast<EnumSituacaoAtendimentoAppMobile>().Select(x => x.GetSituacaoSolicitacao()))
             .Distinct().ToList();
 
@@ -39,10 +39,7 @@ namespace SyriTix
 
         public bool CarregandoAtendimentos
         {
-            get
-            {
-                return _CarregandoAtendimentos;
-            }
+            get { return _CarregandoAtendimentos; }
             set
             {
                 if (_CarregandoAtendimentos != value)
@@ -58,10 +55,7 @@ namespace SyriTix
 
         public List<BusinessAtendimento> Atendimentos
         {
-            get
-            {
-                return _Atendimentos;
-            }
+            get { return _Atendimentos; }
             set
             {
                 if (_Atendimentos != value)
@@ -74,10 +68,7 @@ namespace SyriTix
 
         public string Mes
         {
-            get
-            {
-                return _Mes;
-            }
+            get { return _Mes; }
             set
             {
                 if (_Mes != value)
@@ -89,28 +80,9 @@ namespace SyriTix
             }
         }
 
-        public List<string> TodosMeses
-        {
-            get
-            {
-                return _TodosMeses;
-            }
-            set
-            {
-                if (_TodosMeses != value)
-                {
-                    _TodosMeses = value;
-                    FirePropertyChanged(nameof(TodosMeses));
-                }
-            }
-        }
-
         public string Ano
         {
-            get
-            {
-                return _Ano;
-            }
+            get { return _Ano; }
             set
             {
                 if (_Ano != value)
@@ -122,28 +94,9 @@ namespace SyriTix
             }
         }
 
-        public List<string> TodosAnos
-        {
-            get
-            {
-                return _TodosAnos;
-            }
-            set
-            {
-                if (_TodosAnos != value)
-                {
-                    _TodosAnos = value;
-                    FirePropertyChanged(nameof(TodosAnos));
-                }
-            }
-        }
-
         public string Situacao
         {
-            get
-            {
-                return _Situacao;
-            }
+            get { return _Situacao; }
             set
             {
                 if (_Situacao != value)
@@ -151,22 +104,6 @@ namespace SyriTix
                     _Situacao = value;
                     CarregarAtendimentos();
                     FirePropertyChanged(nameof(Situacao));
-                }
-            }
-        }
-
-        public List<string> TodasSituacoes
-        {
-            get
-            {
-                return _TodasSituacoes;
-            }
-            set
-            {
-                if (_TodasSituacoes != value)
-                {
-                    _TodasSituacoes = value;
-                    FirePropertyChanged(nameof(TodasSituacoes));
                 }
             }
         }

@@ -77,10 +77,7 @@ namespace SyriTix
 
         public int TabSelecionada
         {
-            get
-            {
-                return _TabSelecionada;
-            }
+            get { return _TabSelecionada; }
             set
             {
                 if (_TabSelecionada != value)
@@ -106,10 +103,7 @@ namespace SyriTix
 
         public bool Logado
         {
-            get
-            {
-                return _Logado;
-            }
+            get { return _Logado; }
             set
             {
                 if (_Logado != value)
@@ -152,10 +146,7 @@ namespace SyriTix
 
         public bool CarregandoDisponibilidadeEstoque
         {
-            get
-            {
-                return _CarregandoDisponibilidadeEstoque;
-            }
+            get { return _CarregandoDisponibilidadeEstoque; }
             set
             {
                 if (_CarregandoDisponibilidadeEstoque != value)
@@ -169,10 +160,7 @@ namespace SyriTix
 
         public bool NotCarregandoDisponibilidadeEstoque
         {
-            get
-            {
-                return _NotCarregandoDisponibilidadeEstoque;
-            }
+            get { return _NotCarregandoDisponibilidadeEstoque; }
             set
             {
                 if (_NotCarregandoDisponibilidadeEstoque != value)
@@ -185,10 +173,7 @@ namespace SyriTix
 
         public IList<DisponibilidadeMedicamento> DisponibilidadeEstoque
         {
-            get
-            {
-                return _DisponibilidadeEstoque;
-            }
+            get { return _DisponibilidadeEstoque; }
             set
             {
                 if (_DisponibilidadeEstoque != value)
@@ -285,10 +270,7 @@ namespace SyriTix
 
         public string TermoFarmaciaDisponibilidade
         {
-            get
-            {
-                return _TermoFarmaciaDisponibilidade;
-            }
+            get { return _TermoFarmaciaDisponibilidade; }
             set
             {
                 if (_TermoFarmaciaDisponibilidade != value)
@@ -303,10 +285,7 @@ namespace SyriTix
 
         public string DisponibilidadeFarmaciaSearch
         {
-            get
-            {
-                return _DisponibilidadeFarmaciaSearch;
-            }
+            get { return _DisponibilidadeFarmaciaSearch; }
             set
             {
                 if (_DisponibilidadeFarmaciaSearch != value)
@@ -319,10 +298,7 @@ namespace SyriTix
 
         public bool ListaDeUnidadesIsVisible
         {
-            get
-            {
-                return _ListaDeUnidadesIsVisible;
-            }
+            get { return _ListaDeUnidadesIsVisible; }
             set
             {
                 if (_ListaDeUnidadesIsVisible != value)
@@ -335,10 +311,7 @@ namespace SyriTix
 
         public bool EmptyList
         {
-            get
-            {
-                return _EmptyList;
-            }
+            get { return _EmptyList; }
             set
             {
                 if (_EmptyList != value)
@@ -355,10 +328,7 @@ namespace SyriTix
 
         public BusinessMedicamento MedicamentoTab
         {
-            get
-            {
-                return _MedicamentoTab;
-            }
+            get { return _MedicamentoTab; }
             set
             {
                 // Null is ignored. Choosing a suggestion copies its name into EntryMedicamento,
@@ -375,10 +345,7 @@ namespace SyriTix
 
         public string EntryMedicamento
         {
-            get
-            {
-                return _EntryMedicamento;
-            }
+            get { return _EntryMedicamento; }
             set
             {
                 if (_EntryMedicamento != value)
@@ -404,10 +371,7 @@ namespace SyriTix
 
         public List<BusinessMedicamento> Medicamentos
         {
-            get
-            {
-                return _Medicamentos;
-            }
+            get { return _Medicamentos; }
             set
             {
                 if (_Medicamentos != value)
@@ -420,10 +384,7 @@ namespace SyriTix
 
         public bool ListViewMedicamentoIsVisible
         {
-            get
-            {
-                return _ListViewMedicamentoIsVisible;
-            }
+            get { return _ListViewMedicamentoIsVisible; }
             set
             {
                 if (_ListViewMedicamentoIsVisible != value)
@@ -436,10 +397,7 @@ namespace SyriTix
 
         public int HeightRequestListViewMedicamentos
         {
-            get
-            {
-                return _HeightRequestListViewMedicamentos;
-            }
+            get { return _HeightRequestListViewMedicamentos; }
             set
             {
                 if (_HeightRequestListViewMedicamentos != value)
@@ -456,10 +414,7 @@ namespace SyriTix
 
         public bool CarregandoReceitasMedicamentos
         {
-            get
-            {
-                return _CarregandoReceitasMedicamentos;
-            }
+            get { return _CarregandoReceitasMedicamentos; }
             set
             {
                 if (_CarregandoReceitasMedicamentos != value)
@@ -475,10 +430,7 @@ namespace SyriTix
 
         public IList<BusinessReceitaMedicamento> ReceitasMedicamentos
         {
-            get
-            {
-                return _ReceitasMedicamentos;
-            }
+            get { return _ReceitasMedicamentos; }
             set
             {
                 if (_ReceitasMedicamentos != value)
@@ -491,10 +443,7 @@ namespace SyriTix
 
         public string AnoTabReceitas
         {
-            get
-            {
-                return _AnoTabReceitas;
-            }
+            get { return _AnoTabReceitas; }
             set
             {
                 if (_AnoTabReceitas != value)
@@ -508,10 +457,7 @@ namespace SyriTix
 
         public string MesTabReceitas
         {
-            get
-            {
-                return _MesTabReceitas;
-            }
+            get { return _MesTabReceitas; }
             set
             {
                 if (_MesTabReceitas != value)
@@ -547,10 +493,7 @@ namespace SyriTix
 
         public bool CarregandoMedicamentosRecebidos
         {
-            get
-            {
-                return _CarregandoMedicamentosRecebidos;
-            }
+            get { return _CarregandoMedicamentosRecebidos; }
             set
             {
                 if (_CarregandoMedicamentosRecebidos != value)
@@ -566,10 +509,7 @@ namespace SyriTix
 
         public IList<BusinessMedicamentoRecebido> MedicamentosRecebidos
         {
-            get
-            {
-                return _MedicamentosRecebidos;
-            }
+            get { return _MedicamentosRecebidos; }
             set
             {
                 if (_MedicamentosRecebidos != value)
@@ -582,10 +522,7 @@ namespace SyriTix
 
         public string AnoTabMedicamentos
         {
-            get
-            {
-                return _AnoTabMedicamentos;
-            }
+            get { return _AnoTabMedicamentos; }
             set
             {
                 if (_AnoTabMedicamentos != value)
@@ -599,10 +536,7 @@ namespace SyriTix
 
         public string MesTabMedicamentos
         {
-            get
-            {
-                return _MesTabMedicamentos;
-            }
+            get { return _MesTabMedicamentos; }
             set
             {
                 if (_MesTabMedicamentos != value)
