@@ -13,6 +13,8 @@ namespace SyriTix
 			// InitializeComponent must run first; it assigns the Image element named in the XAML.
 			InitializeComponent ();
             Image.Source = aviso.ImageSource;
+
+            Controller = new NotificacaoDetalheController(aviso, this);
 		}
     }
 }
