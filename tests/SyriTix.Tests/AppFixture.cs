@@ -37,8 +37,7 @@ namespace SyriTix.Tests
             Environment.SetEnvironmentVariable("SYRITIX_DATA", DataFolder);
             Environment.SetEnvironmentVariable("SYRITIX_POSITION", "-12.9714;-38.5014");
             Forms.AlertShown += (page, args) => { lock (Alerts) Alerts.Add(args.Message); };
-            Launcher.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriTixDroid.dll"));
-            WaitFor(() => Top is MainPage);
+            Start();
         }
 
         public void Dispose()
@@ -82,17 +81,17 @@ namespace SyriTix.Tests
 
         public void ClearAlerts() { lock (Alerts) Alerts.Clear(); }
 
-        /// <summary>Back to the start screen with nobody logged in.</summary>
+        /// <summary>Logs off and starts the app again, as a person would, so each test begins on the start screen.</summary>
         public void Reset()
         {
             Ui(() => Business.Current.LogOff()).Wait();
-            Ui(() =>
-            {
-                var nav = Application.Current.MainPage.Navigation;
-                while (nav.ModalStack.Count > 0) nav.PopModalAsync(false);
-                return nav.PopToRootAsync(false);
-            }).Wait();
-            WaitFor(() => Top is MainPage);
+            Start();
+        }
+
+        void Start()
+        {
+            Launcher.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriTixDroid.dll"));
+            Page<MainPage>();
             ClearAlerts();
         }
     }
