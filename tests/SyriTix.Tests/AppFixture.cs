@@ -81,6 +81,15 @@ namespace SyriTix.Tests
 
         public void ClearAlerts() { lock (Alerts) Alerts.Clear(); }
 
+        /// <summary>From the start screen through LoginPage, as a person logs in.</summary>
+        public void Login(string cpf = "11144477735", string senha = "senha123")
+        {
+            Execute(Controller<MainController>().GoToLoginCommand);
+            var login = Controller<LoginController>();
+            Ui(() => { login.CNSOuCPF = cpf; login.Senha = senha; });
+            Execute(login.EntrarCommand);
+        }
+
         /// <summary>Logs off and starts the app again, as a person would, so each test begins on the start screen.</summary>
         public void Reset()
         {

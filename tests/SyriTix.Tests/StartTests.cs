@@ -10,14 +10,6 @@ namespace SyriTix.Tests
         readonly AppFixture app;
         public StartTests(AppFixture app) { this.app = app; app.Reset(); }
 
-        void Login(string cpf, string senha)
-        {
-            app.Execute(app.Controller<MainController>().GoToLoginCommand);
-            var login = app.Controller<LoginController>();
-            AppFixture.Ui(() => { login.CNSOuCPF = cpf; login.Senha = senha; });
-            app.Execute(login.EntrarCommand);
-        }
-
         [Fact]
         public void ServerAccessLogsInAgainstTheServerAndListsVaccinations()
         {
@@ -30,14 +22,14 @@ namespace SyriTix.Tests
         [Fact]
         public void VerifiedCitizenLogsInToTheMenu()
         {
-            Login("11144477735", "senha123");
+            app.Login("11144477735", "senha123");
             app.Page<MenuPage>();
         }
 
         [Fact]
         public void WrongPasswordAndEmptyFieldAreRefused()
         {
-            Login("11144477735", "errada");
+            app.Login("11144477735", "errada");
             Assert.NotNull(app.LastAlert);
             Assert.IsType<LoginPage>(app.Top);
             app.ClearAlerts();
