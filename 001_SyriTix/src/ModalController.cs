@@ -86,11 +86,6 @@ namespace SyriTix
             return new Command(action);
         }
 
-        protected ICommand CreateCommand<T>(Action<T> action)
-        {
-            return new Command<T>(action);
-        }
-
         /// <summary>
         /// Página que exibe a vista
         /// </summary>
@@ -105,19 +100,6 @@ namespace SyriTix
         {
             await Page.DisplayAlert("Mensagem", message, "OK");
         }
-
-        protected async Task DisplayMessage(string title, string message)
-        {
-            await Page.DisplayAlert(title, message, "OK");
-        }
-
-        protected async Task<bool> Ask(string message)
-        {
-            return await Page.DisplayActionSheet(message, "Cancelar", "Ok") == "Ok";
-        }
-
-        protected ControllerValidation Validate { get; private set; } =
-            new ControllerValidation();
 
         /// <summary>
         /// Cria uma instãncia de <see cref="ModalController" />
@@ -137,38 +119,15 @@ namespace SyriTix
             Owner.ParentController.Owner.HideModal();
         }
 
-        private bool _ShownOnce;
         /// <summary>
-        /// Run by DisplayModal: the first call runs OnAppearing and then OnShowing; every later
-        /// call runs only OnShowing.
+        /// Run by DisplayModal when the view is shown.
         /// </summary>
-        public async Task FireShown()
+        public Task FireShown()
         {
-            try
-            {
-                HasAppeared = true;
-
-                if (!_ShownOnce)
-                {
-                    await OnAppearing();
-                }
-
-                await OnShowing();
-            }
-            finally
-            {
-                _ShownOnce = true;
-            }
+            return OnAppearing();
         }
-
-        protected bool HasAppeared { get; private set; }
 
         protected virtual Task OnAppearing()
-        {
-            return Task.FromResult<bool>(false);
-        }
-
-        protected virtual Task OnShowing()
         {
             return Task.FromResult<bool>(false);
         }
