@@ -44,7 +44,7 @@ namespace SyriTix
         public Task<Server.DetalhesAtendimentoAppMobile> DetalharAtendimentosAppMobile(int pCodigoAtendimento, bool pDemandaAberta)
         {
             return CachedGet<Server.DetalhesAtendimentoAppMobile>("DetalharAtendimentosAppMobile", pCodigoAtendimento, pDemandaAberta)
-                .Get(() => Server.Access.Current.DetalharAtendimentosAppMobile(pCodigoAtendimento, pDemandaAberta), false);
+                .Get(() => Server.Access.Current.DetalharAtendimentosAppMobile(pCodigoAtendimento, pDemandaAberta), true);
         }
 
         public Task<Server.DetalheEstabelecimentoSaudeAppMobile> DetalhesEstabelecimentoSaudeAppMobile(string pCodigoUnidade)
