@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Forms.Platform.Android's Platform: shows the MainPage and the modal pages, makes every
-// page shown platform-enabled, sends Appearing/Disappearing as pages come and go, and delivers alerts and
+// page shown and every view in it platform-enabled (as their renderers would, so layouts lay out their children), sends Appearing/Disappearing as pages come and go, and delivers alerts and
 // action sheets. Instead of drawing, it prints each page shown and each dialog to standard output.
 using System;
 using System.Collections.Generic;
@@ -48,14 +48,23 @@ namespace Xamarin.Forms.Platform.Android
         void Show(Page root)
         {
             Print(root);
-            Attach(root);
-            root.DescendantAdded += (s, e) =>
-            {
-                if (e.Element is Page page)
-                    Attach(page);
-            };
+            Enable(root);
+            // Raised for each element of an added subtree, so each is enabled on its own.
+            root.DescendantAdded += (s, e) => Enable(e.Element, false);
             root.Layout(new Rectangle(Point.Zero, Device.Info.ScaledScreenSize));
             root.SendAppearing();
+        }
+
+        /// <summary>Attaches the pages and platform-enables the views of the element's tree.</summary>
+        void Enable(Element element, bool tree = true)
+        {
+            if (element is Page page)
+                Attach(page);
+            else if (element is VisualElement view)
+                ((IVisualElementController)view).IsPlatformEnabled = true;
+            if (tree)
+                foreach (var child in ((IElementController)element).LogicalChildren)
+                    Enable(child);
         }
 
         void Attach(Page page)
