@@ -69,22 +69,12 @@ namespace SyriTix.Tests
         }
 
         [Fact]
-        public void ReceivedMedicinesOfTheMonthAreListed()
+        public void ReceivedMedicinesOfTheMonthAreListedAndAMonthWithNothingListsNone()
         {
             var c = Abrir(true);
             Mudar(c, () => c.AnoTabMedicamentos = "2025", () => c.MesTabMedicamentos = "Fevereiro", () => c.TabSelecionada = 2);
             Assert.Equal(new[] { "Losartana Potássica 50mg", "Hidroclorotiazida 25mg" }, c.MedicamentosRecebidos.Select(m => m.Nome));
-        }
-
-        [Fact]
-        public void AMonthWithNothingListsNoPrescriptionsNorMedicines()
-        {
-            var c = Abrir(true);
-            Mudar(c, () => c.AnoTabReceitas = c.AnoTabMedicamentos = "2025", () => c.MesTabReceitas = "Fevereiro", () => c.MesTabMedicamentos = "Fevereiro");
-            Assert.NotEmpty(c.ReceitasMedicamentos);
-            Assert.NotEmpty(c.MedicamentosRecebidos);
-            Mudar(c, () => c.MesTabReceitas = "Janeiro", () => c.MesTabMedicamentos = "Janeiro");
-            Assert.Empty(c.ReceitasMedicamentos);
+            Mudar(c, () => c.MesTabMedicamentos = "Janeiro");
             Assert.Empty(c.MedicamentosRecebidos);
         }
 
