@@ -259,6 +259,10 @@ namespace SyriTix
                 var retorno = await Access.Current.AlterarSenhaAppMobile(UsuarioLogado().Paciente.Codigo, novaSenha);
                 if (retorno.Codigo != 0)
                     throw new BusinessException(retorno.Codigo);
+                var loginInput = Get<LoginInput>("LoginInput");
+                loginInput.Senha = novaSenha;
+                Set("LoginInput", loginInput);
+                await Save();
             }
             catch (BusinessException)
             {

@@ -1,0 +1,217 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using SyriTix.Server;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace SyriTix.Tests
+{
+    [Collection("app")]
+    public class ProfileTests
+    {
+        readonly AppFixture app;
+        public ProfileTests(AppFixture app) { this.app = app; app.Reset(); }
+
+        [Fact]
+        public void ProfileShowsTheCitizensData()
+        {
+            var perfil = Perfil();
+            Assert.Equal("Maria da Silva Santos", perfil.NomeCompleto);
+            Assert.Equal("15/03/1985", perfil.DataNascimento);
+            Assert.Equal("Rua Chile", perfil.endereco);
+            Assert.Equal(new[] { "898001160612345", "700501234567890" }, perfil.CartoesSus);
+            Assert.Equal("O+", perfil.TipoSanguineo);
+            Assert.Equal("Sim", perfil.DoadorOrgaoDescricao);
+            Assert.Contains(perfil.Contatos, c => c.Nome == "José Santos");
+            Assert.NotEmpty(app.WaitFor(() => Foto(perfil), f => f != null));
+        }
+
+        [Fact]
+        public void PhotoFromCameraOrGalleryIsCroppedSavedAndShown()
+        {
+            var arquivo = Path.Combine(app.DataFolder, "foto.png");
+            Directory.CreateDirectory(app.DataFolder);
+            File.WriteAllBytes(arquivo, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg=="));
+            string escolha = null;
+            Action<Page, ActionSheetArguments> responde = (p, a) => a.SetResult(escolha);
+            Environment.SetEnvironmentVariable("SYRITIX_PHOTO", arquivo);
+            Forms.ActionSheetShown += responde;
+            try
+            {
+                var perfil = Perfil();
+                byte[] mostrada = null;
+                foreach (var opcao in new[] { "Tirar Foto", "Escolher Foto" })
+                {
+                    var antes = app.WaitFor(() => Foto(perfil), f => f != null);
+                    escolha = opcao;
+                    app.Execute(perfil.AlterarFotoCommand);
+                    var corte = app.Page<CropPicturePage>();
+                    AppFixture.Ui(() => ((IButtonController)corte.FindByName<Button>("btnSave")).SendClicked());
+                    mostrada = app.WaitFor(() => app.Top is ProfilePage ? Foto(perfil) : null, f => f != null && !f.SequenceEqual(antes));
+                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, mostrada.Take(2));
+                }
+                AppFixture.Ui(() => app.Top.Navigation.PopAsync());
+                app.Page<MenuPage>();
+                Assert.Equal(mostrada, app.WaitFor(() => Foto(Perfil()), f => f != null));
+            }
+            finally
+            {
+                Forms.ActionSheetShown -= responde;
+                Environment.SetEnvironmentVariable("SYRITIX_PHOTO", null);
+            }
+        }
+
+        [Fact]
+        public void BloodTypeIsChosenInItsModal()
+        {
+            var perfil = Perfil();
+            foreach (var (tipo, mostra) in new[] { (EnumTipoSanguineoAppMobile.A_NEGATIVO, "A-"), (EnumTipoSanguineoAppMobile.O_POSITIVO, "O+") })
+            {
+                app.Execute(perfil.AlterarTipoSanguineoCommand);
+                var modal = AppFixture.Ui(() => All(app.Top).OfType<TipoSanguineoModal>().Single());
+                var escolha = (TipoSanguineoController)modal.Controller;
+                app.Execute(tipo == EnumTipoSanguineoAppMobile.A_NEGATIVO ? escolha.AminusCommand : escolha.OplusCommand);
+                Assert.Equal(mostra, perfil.TipoSanguineo);
+                Assert.Empty(AppFixture.Ui(() => All(app.Top).OfType<TipoSanguineoModal>().ToList()));
+                app.WaitFor(() => NoServidor().TipoSanguineo == tipo);
+            }
+        }
+
+        [Fact]
+        public void OrganDonorSwitchIsSaved()
+        {
+            var perfil = Perfil();
+            foreach (var doador in new[] { false, true })
+            {
+                AppFixture.Ui(() => perfil.DoadorOrgao = doador);
+                Assert.Equal(doador ? "Sim" : "Não", perfil.DoadorOrgaoDescricao);
+                app.WaitFor(() => NoServidor().DoadorOrgao == doador);
+            }
+        }
+
+        [Fact]
+        public void EmergencyContactIsAddedAndRemovedButNotWithoutPhone()
+        {
+            var perfil = Perfil();
+            app.Execute(perfil.AdicionarContatoCommand);
+            var novo = app.Controller<AddEmergencyContactController>();
+            AppFixture.Ui(() => novo.Nome = "Contato Teste");
+            app.Execute(novo.AdicionarCommand);
+            Assert.Equal("É necessário informar um telefone.", app.LastAlert);
+            AppFixture.Ui(() => novo.Telefone = "(71) 99999-0000");
+            app.Execute(novo.AdicionarCommand);
+            app.WaitFor(() => app.Top is ProfilePage);
+            var contato = perfil.Contatos.Single(c => c.Nome == "Contato Teste");
+            Assert.True(NaLista("Contato Teste"));
+            app.Execute(perfil.RemoverContatoCommand, contato);
+            app.WaitFor(() => !perfil.Contatos.Contains(contato));
+            Assert.False(NaLista("Contato Teste"));
+        }
+
+        [Fact]
+        public void EditProfileFillsTheAddressFromTheCepAndSaves()
+        {
+            var perfil = Perfil();
+            try
+            {
+                Editar("40060001", "500", "Sala 2");
+                Assert.Equal("Avenida Sete de Setembro", perfil.endereco);
+                Assert.Equal("500", perfil.Numero);
+                Assert.Equal("40060001", perfil.CEP);
+            }
+            finally
+            {
+                Editar("40020000", "10", "Apto 201");
+            }
+            Assert.Equal("Rua Chile", perfil.endereco);
+        }
+
+        [Fact]
+        public void ChangedPasswordLogsInAfterwardsButNotWhenTheTwoDiffer()
+        {
+            try
+            {
+                app.Execute(Perfil().RedefinirSenhaCommand);
+                var senha = app.Controller<ChangePasswordController>();
+                AppFixture.Ui(() => { senha.NovaSenha = "nova456"; senha.ConfirmarSenha = "outra"; });
+                app.Execute(senha.MudarSenhaCommand);
+                Assert.Equal("A confirmação da senha não confere.", app.LastAlert);
+                AppFixture.Ui(() => senha.ConfirmarSenha = "nova456");
+                app.Execute(senha.MudarSenhaCommand);
+                app.WaitFor(() => app.Top is ProfilePage);
+                Assert.Null(NoServidor());
+
+                var menu = app.Top;
+                Restart();
+                app.WaitFor(() => app.Top, p => p is MenuPage && p != menu);
+                app.Reset();
+                app.Login("11144477735", "nova456");
+                app.Page<MenuPage>();
+            }
+            finally
+            {
+                Access.Current.AlterarSenhaAppMobile("1001", "senha123").Wait();
+            }
+        }
+
+        [Fact]
+        public void LogOffReturnsToTheStartScreenAndTheNextStartDoesNotLogIn()
+        {
+            app.Execute(Perfil().LogoffCommand);
+            var antes = app.Page<MainPage>();
+            Restart();
+            var main = (MainController)((MainPage)app.WaitFor(() => app.Top, p => p is MainPage && p != antes)).Controller;
+            app.WaitFor(() => !main.IsWriting);
+            Assert.IsType<MainPage>(app.Top);
+            Assert.Empty(app.Alerts);
+        }
+
+        /// <summary>Logs Maria in and opens her profile from the menu, once its list has loaded.</summary>
+        ProfileController Perfil()
+        {
+            if (!(app.Top is MenuPage))
+                app.Login();
+            app.Execute(app.Controller<MenuController>().PerfilCommand);
+            var perfil = app.Controller<ProfileController>();
+            app.WaitFor(() => perfil.Contatos.Any());
+            return perfil;
+        }
+
+        void Editar(string cep, string numero, string complemento)
+        {
+            app.Execute(app.Controller<ProfileController>().EditarCommand);
+            var edicao = app.Controller<EditProfileController>();
+            AppFixture.Ui(() => edicao.CEP = cep);
+            app.Execute(edicao.PesquisarCEPCommand);
+            app.WaitFor(() => edicao.Logradouro != null && !edicao.IsLoading);
+            AppFixture.Ui(() => { edicao.Telefone = "(71) 99876-5432"; edicao.Email = "maria.santos@exemplo.com.br"; edicao.Numero = numero; edicao.Complemento = complemento; });
+            app.Execute(edicao.SalvarCommand);
+            app.WaitFor(() => app.Top is ProfilePage && ((ProfileController)((VContentPage)app.Top).Controller).CEP == cep);
+        }
+
+        void Restart()
+        {
+            app.ClearAlerts();
+            Launcher.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriTixDroid.dll"));
+        }
+
+        /// <summary>Maria as the server has her; null once her password is no longer the seeded one.</summary>
+        static UsuarioMobileAppVida NoServidor() => Access.Current.LoginUsuarioAppMobileComToken("11144477735", "senha123", "t").Result;
+
+        static bool NaLista(string nome) => Access.Current.ListarContatosEmergenciaCidadaoAppMobile("1001").Result.Any(c => c.Nome == nome);
+
+        static byte[] Foto(ProfileController perfil)
+        {
+            if (!(perfil.FotoUsuario is StreamImageSource fonte))
+                return null;
+            var memoria = new MemoryStream();
+            fonte.Stream(CancellationToken.None).Result.CopyTo(memoria);
+            return memoria.ToArray();
+        }
+
+        static System.Collections.Generic.IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
+    }
+}
