@@ -36,7 +36,7 @@ namespace SyriTix.Tests
         {
             app.Login();
             var menu = app.Page<MenuPage>();
-            Restart();
+            Restart(app);
             app.WaitFor(() => app.Top, p => p is MenuPage && p != menu);
         }
 
@@ -45,7 +45,7 @@ namespace SyriTix.Tests
         {
             app.Login("52998224725", "joao2024");
             app.Page<IdentificacaoPositivaPage>();
-            Restart();
+            Restart(app);
             Assert.StartsWith("Seu cadastro ainda não foi verificado.", app.LastAlert);
             Assert.IsType<MainPage>(app.Top);
 
@@ -115,14 +115,14 @@ namespace SyriTix.Tests
         }
 
         /// <summary>Starts the app again without logging off, as reopening it does.</summary>
-        void Restart()
+        internal static void Restart(AppFixture app)
         {
             app.ClearAlerts();
             Launcher.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriTixDroid.dll"));
         }
 
-        static void Click(Page page, string button) => AppFixture.Ui(() => ((IButtonController)page.FindByName<Button>(button)).SendClicked());
+        internal static void Click(Page page, string button) => AppFixture.Ui(() => ((IButtonController)page.FindByName<Button>(button)).SendClicked());
 
-        static IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
+        internal static IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
     }
 }

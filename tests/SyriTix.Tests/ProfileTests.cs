@@ -49,7 +49,7 @@ namespace SyriTix.Tests
                     escolha = opcao;
                     app.Execute(perfil.AlterarFotoCommand);
                     var corte = app.Page<CropPicturePage>();
-                    AppFixture.Ui(() => ((IButtonController)corte.FindByName<Button>("btnSave")).SendClicked());
+                    AccountTests.Click(corte, "btnSave");
                     mostrada = app.WaitFor(() => app.Top is ProfilePage ? Foto(perfil) : null, f => f != null && !f.SequenceEqual(antes));
                     Assert.Equal(new byte[] { 0xFF, 0xD8 }, mostrada.Take(2));
                 }
@@ -71,11 +71,11 @@ namespace SyriTix.Tests
             foreach (var (tipo, mostra) in new[] { (EnumTipoSanguineoAppMobile.A_NEGATIVO, "A-"), (EnumTipoSanguineoAppMobile.O_POSITIVO, "O+") })
             {
                 app.Execute(perfil.AlterarTipoSanguineoCommand);
-                var modal = AppFixture.Ui(() => All(app.Top).OfType<TipoSanguineoModal>().Single());
+                var modal = AppFixture.Ui(() => AccountTests.All(app.Top).OfType<TipoSanguineoModal>().Single());
                 var escolha = (TipoSanguineoController)modal.Controller;
                 app.Execute(tipo == EnumTipoSanguineoAppMobile.A_NEGATIVO ? escolha.AminusCommand : escolha.OplusCommand);
                 Assert.Equal(mostra, perfil.TipoSanguineo);
-                Assert.Empty(AppFixture.Ui(() => All(app.Top).OfType<TipoSanguineoModal>().ToList()));
+                Assert.Empty(AppFixture.Ui(() => AccountTests.All(app.Top).OfType<TipoSanguineoModal>().ToList()));
                 app.WaitFor(() => NoServidor().TipoSanguineo == tipo);
             }
         }
@@ -145,7 +145,7 @@ namespace SyriTix.Tests
                 Assert.Null(NoServidor());
 
                 var menu = app.Top;
-                Restart();
+                AccountTests.Restart(app);
                 app.WaitFor(() => app.Top, p => p is MenuPage && p != menu);
                 app.Reset();
                 app.Login("11144477735", "nova456");
@@ -162,7 +162,7 @@ namespace SyriTix.Tests
         {
             app.Execute(Perfil().LogoffCommand);
             var antes = app.Page<MainPage>();
-            Restart();
+            AccountTests.Restart(app);
             var main = (MainController)((MainPage)app.WaitFor(() => app.Top, p => p is MainPage && p != antes)).Controller;
             app.WaitFor(() => !main.IsWriting);
             Assert.IsType<MainPage>(app.Top);
@@ -192,12 +192,6 @@ namespace SyriTix.Tests
             app.WaitFor(() => app.Top is ProfilePage && ((ProfileController)((VContentPage)app.Top).Controller).CEP == cep);
         }
 
-        void Restart()
-        {
-            app.ClearAlerts();
-            Launcher.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyriTixDroid.dll"));
-        }
-
         /// <summary>Maria as the server has her; null once her password is no longer the seeded one.</summary>
         static UsuarioMobileAppVida NoServidor() => Access.Current.LoginUsuarioAppMobileComToken("11144477735", "senha123", "t").Result;
 
@@ -211,7 +205,5 @@ namespace SyriTix.Tests
             fonte.Stream(CancellationToken.None).Result.CopyTo(memoria);
             return memoria.ToArray();
         }
-
-        static System.Collections.Generic.IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
     }
 }
