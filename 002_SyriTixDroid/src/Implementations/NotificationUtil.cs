@@ -1,4 +1,4 @@
-using Firebase.Iid;
+using Android.App;
 using SyriTix.Interfaces;
 
 namespace SyriTix.Droid.Implementations
@@ -10,7 +10,7 @@ namespace SyriTix.Droid.Implementations
     {
         public string GetDeviceToken()
         {
-            return FirebaseInstanceId.Instance.Token;
+            return Host.PushToken;
         }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using Android.Content;
+using Android.App;
 using SyriTix.Interfaces;
 
 namespace SyriTix.Droid.Implementations
@@ -12,7 +12,7 @@ namespace SyriTix.Droid.Implementations
     {
         public void OpenData(string name, byte[] data, string mime, Action<bool> completed)
         {
-            DocumentChooser.Open(name + "." + mime.Substring(mime.LastIndexOf('/') + 1), data, mime);
+            Host.OpenDocument(name + "." + mime.Substring(mime.LastIndexOf('/') + 1), data, mime);
             completed(true);
         }
     }

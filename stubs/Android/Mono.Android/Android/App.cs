@@ -18,9 +18,6 @@ namespace Android.App
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
 
-        /// <summary>Called instead of OnCreate(Bundle) only for persistable activities; by default it runs OnCreate(Bundle).</summary>
-        public virtual void OnCreate(Bundle savedInstanceState, PersistableBundle persistentState) => OnCreate(savedInstanceState);
-
         protected virtual void OnResume() { }
 
         /// <summary>The host has no back stack to leave, so Back does nothing unless an activity handles it.</summary>
@@ -40,12 +37,6 @@ namespace Android.App
     public class Application : Context
     {
         public static Context Context { get; internal set; }
-    }
-
-    /// <summary>The host side: the launcher sets how an intent's activity is started.</summary>
-    internal static class Host
-    {
-        internal static Action<Intent> StartActivity = intent => throw new InvalidOperationException("No host to start " + intent.Component);
     }
 
     /// <summary>Present because the circle renderer imports its members; nothing in it is used.</summary>

@@ -145,7 +145,7 @@ namespace Xamarin.Forms.Platform.Android
     /// <summary>Keeps Application.Properties in a file under the data folder.</summary>
     class PropertiesDeserializer : IDeserializer
     {
-        static string FilePath => Path.Combine(Storage.DataFolder, "PropertyStore.forms");
+        static string FilePath => Path.Combine(Host.DataFolder, "PropertyStore.forms");
 
         static DataContractSerializer Serializer => new DataContractSerializer(typeof(Dictionary<string, object>));
 
@@ -178,7 +178,7 @@ namespace Xamarin.Forms.Platform.Android
     /// <summary>The app's isolated storage: a folder under the data folder.</summary>
     class IsolatedStorageFile : IIsolatedStorageFile
     {
-        static string Full(string path) => Path.Combine(Storage.DataFolder, "IsolatedStorage", path);
+        static string Full(string path) => Path.Combine(Host.DataFolder, "IsolatedStorage", path);
 
         public Task CreateDirectoryAsync(string path)
         {
