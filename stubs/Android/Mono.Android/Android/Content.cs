@@ -9,8 +9,6 @@ namespace Android.Content
 
     public class Intent
     {
-        Bundle extras;
-
         /// <summary>An explicit intent for the activity class <paramref name="type"/>.</summary>
         public Intent(Context packageContext, Type type)
         {
@@ -20,12 +18,12 @@ namespace Android.Content
         /// <summary>The activity class this intent starts.</summary>
         internal Type Component { get; }
 
-        /// <summary>A copy of the extras, or null when there are none.</summary>
-        public Bundle Extras => extras == null ? null : new Bundle(extras);
+        /// <summary>The launch data, or null when there is none.</summary>
+        public Bundle Extras { get; private set; }
 
         public Intent PutExtras(Bundle extras)
         {
-            (this.extras ?? (this.extras = new Bundle())).PutAll(extras);
+            Extras = extras;
             return this;
         }
     }
@@ -36,20 +34,14 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges
     {
-        Orientation = 128,
         ScreenSize = 1024,
     }
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1,
     }
 
-    public enum Permission
-    {
-        Denied = -1,
-        Granted = 0,
-    }
+    /// <summary>The host asks for no runtime permission, so it gives no answers.</summary>
+    public enum Permission { }
 }

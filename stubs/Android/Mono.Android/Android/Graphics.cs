@@ -28,7 +28,6 @@ namespace Android.Graphics
     {
         public enum Direction
         {
-            Cw = 0,
             Ccw = 1,
         }
 

@@ -1,28 +1,11 @@
-// Stands in for Mono.Android's Android.OS: Bundle, PersistableBundle and the platform version.
-using System.Collections.Generic;
-
+// Stands in for Mono.Android's Android.OS: Bundle and the platform version.
 namespace Android.OS
 {
-    public class Bundle
-    {
-        readonly Dictionary<string, object> values = new Dictionary<string, object>();
-
-        public Bundle() { }
-
-        public Bundle(Bundle b) => PutAll(b);
-
-        internal void PutAll(Bundle b)
-        {
-            foreach (var pair in b.values)
-                values[pair.Key] = pair.Value;
-        }
-    }
-
-    public sealed class PersistableBundle : Bundle { }
+    /// <summary>The host starts the app with no saved state and no launch data, so a bundle holds nothing.</summary>
+    public class Bundle { }
 
     public enum BuildVersionCodes
     {
-        Lollipop = 21,
         Q = 29,
     }
 

@@ -1,5 +1,5 @@
 // Stands in for Mono.Android's Android.Views and Android.Util: the display and its metrics, and the view
-// members the head's renderers call. Nothing is drawn: views keep the state they are given.
+// members the head's renderers call. Off-device no native view is laid out or drawn, so styling one does nothing.
 using Android.Content;
 using Android.Graphics;
 
@@ -41,41 +41,21 @@ namespace Android.Views
 
     public enum LayerType
     {
-        None = 0,
         Software = 1,
-        Hardware = 2,
     }
 
     public class View
     {
-        public View(Context context)
-        {
-            Context = context;
-        }
+        public View(Context context) { }
 
-        public Context Context { get; }
-        public int Width { get; internal set; }
-        public int Height { get; internal set; }
-        public int PaddingLeft { get; private set; }
-        public int PaddingTop { get; private set; }
-        public int PaddingRight { get; private set; }
-        public int PaddingBottom { get; private set; }
-        public LayerType LayerType { get; private set; }
+        public int Width { get; }
+        public int Height { get; }
 
-        /// <summary>The id of the drawable resource used as background.</summary>
-        internal int BackgroundResource { get; private set; }
+        public void SetBackgroundResource(int resid) { }
 
-        public void SetBackgroundResource(int resid) => BackgroundResource = resid;
+        public void SetPadding(int left, int top, int right, int bottom) { }
 
-        public void SetPadding(int left, int top, int right, int bottom)
-        {
-            PaddingLeft = left;
-            PaddingTop = top;
-            PaddingRight = right;
-            PaddingBottom = bottom;
-        }
-
-        public void SetLayerType(LayerType layerType, Paint paint) => LayerType = layerType;
+        public void SetLayerType(LayerType layerType, Paint paint) { }
     }
 
     public abstract class ViewGroup : View

@@ -1,24 +1,17 @@
-// Stands in for the Plugin.CurrentActivity package: keeps the activity the app registered at start.
+// Stands in for the Plugin.CurrentActivity package: the app registers its activity at start. Off-device the
+// device stand-ins (camera, gallery, position) need no activity, so nothing keeps it.
 using Android.App;
 using Android.OS;
 
 namespace Plugin.CurrentActivity
 {
-    public interface ICurrentActivity
-    {
-        Activity Activity { get; }
-        void Init(Activity activity, Bundle bundle);
-    }
-
     public static class CrossCurrentActivity
     {
-        public static ICurrentActivity Current { get; } = new CurrentActivityImplementation();
+        public static CurrentActivityImplementation Current { get; } = new CurrentActivityImplementation();
     }
 
-    class CurrentActivityImplementation : ICurrentActivity
+    public class CurrentActivityImplementation
     {
-        public Activity Activity { get; private set; }
-
-        public void Init(Activity activity, Bundle bundle) => Activity = activity;
+        public void Init(Activity activity, Bundle bundle) { }
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's Platform: shows the MainPage and the modal pages, makes every
-// page shown and every view in it platform-enabled (as their renderers would, so layouts lay out their children), sends Appearing/Disappearing as pages come and go, and delivers alerts and
-// action sheets. Instead of drawing, it prints each page shown and each dialog to standard output.
+// page shown and every view in it platform-enabled (as their renderers would, so layouts lay out their
+// children), sends Appearing/Disappearing as pages come and go, and delivers alerts and action sheets.
+// Instead of drawing, it prints each page shown and each dialog to standard output.
 using System;
 using System.Collections.Generic;
 using System.Linq;

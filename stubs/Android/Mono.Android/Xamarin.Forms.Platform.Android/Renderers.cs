@@ -18,12 +18,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
     {
-        public ElementChangedEventArgs(TElement oldElement, TElement newElement)
-        {
-            OldElement = oldElement;
-            NewElement = newElement;
-        }
-
         public TElement OldElement { get; }
         public TElement NewElement { get; }
     }
@@ -32,17 +26,7 @@ namespace Xamarin.Forms.Platform.Android
     {
         protected ViewRenderer(Context context) : base(context) { }
 
-        public TView Element { get; private set; }
-
-        public TNativeView Control { get; protected set; }
-
-        /// <summary>Attaches the renderer to a Forms element.</summary>
-        public void SetElement(TView element)
-        {
-            var old = Element;
-            Element = element;
-            OnElementChanged(new ElementChangedEventArgs<TView>(old, element));
-        }
+        public TNativeView Control { get; }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
     }
@@ -55,22 +39,10 @@ namespace Xamarin.Forms.Platform.Android
     public class EntryRenderer : ViewRenderer<Entry, FormsEditText>
     {
         public EntryRenderer(Context context) : base(context) { }
-
-        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
-        {
-            if (e.NewElement != null && Control == null)
-                Control = new FormsEditText(Context);
-        }
     }
 
     public class ImageRenderer : ViewRenderer<Image, global::Android.Widget.ImageView>
     {
         public ImageRenderer(Context context) : base(context) { }
-
-        protected override void OnElementChanged(ElementChangedEventArgs<Image> e)
-        {
-            if (e.NewElement != null && Control == null)
-                Control = new global::Android.Widget.ImageView(Context);
-        }
     }
 }
