@@ -29,15 +29,13 @@ namespace Launcher
         }
 
         /// <summary>
-        /// Starts the app in this process, as tapping its icon does, and returns its Forms activity once that
-        /// has loaded the application (Xamarin.Forms.Application.Current) and resumed.
+        /// Starts the app in this process, as tapping its icon does, and returns once its Forms activity has
+        /// loaded the application (Xamarin.Forms.Application.Current) and resumed.
         /// </summary>
-        public static Activity Start(string appAssemblyPath = null, int timeoutMilliseconds = 60000)
+        public static void Start(string appAssemblyPath)
         {
-            var started = Launch(appAssemblyPath);
-            if (!started.Wait(timeoutMilliseconds))
+            if (!Launch(appAssemblyPath).Wait(60000))
                 throw new TimeoutException("The app did not show a Forms activity.");
-            return started.Result;
         }
 
         /// <summary>Runs the action on the main thread and waits for it; its exception is rethrown here.</summary>

@@ -12,7 +12,7 @@ namespace Android.App
     public class Activity : Context
     {
         /// <summary>The intent this activity was started with.</summary>
-        public Intent Intent { get; set; }
+        public Intent Intent { get; internal set; }
 
         public IWindowManager WindowManager { get; } = new WindowManager();
 

@@ -11,9 +11,6 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        /// <summary>Raised on the main thread for each page brought to the front (MainPage, pushes, pops, modals).</summary>
-        public static event Action<Page> PageShown;
-
         /// <summary>
         /// Raised on the main thread for each alert before it is answered. A handler may answer it itself with
         /// args.SetResult(bool); an alert left unanswered gets its accept button (its cancel button when it has
@@ -41,7 +38,6 @@ namespace Xamarin.Forms
             FormsPlatform.SubscribeDialogs();
         }
 
-        internal static void OnPageShown(Page page) => PageShown?.Invoke(page);
         internal static void OnAlertShown(Page page, AlertArguments args) => AlertShown?.Invoke(page, args);
         internal static void OnActionSheetShown(Page page, ActionSheetArguments args) => ActionSheetShown?.Invoke(page, args);
     }

@@ -112,7 +112,6 @@ namespace Xamarin.Forms.Platform.Android
             while (page is IPageContainer<Page> container && container.CurrentPage != null)
                 page = container.CurrentPage;
             Console.WriteLine("Page: " + page.GetType().FullName + " \"" + page.Title + "\"");
-            Forms.OnPageShown(page);
         }
 
         internal static void SubscribeDialogs()
