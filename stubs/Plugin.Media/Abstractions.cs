@@ -27,32 +27,23 @@ namespace Plugin.Media.Abstractions
 
     public enum PhotoSize
     {
-        /// <summary>
-        /// The photo keeps its size.
-        /// </summary>
-        Full,
-
-        /// <summary>
-        /// The longer side is cut down to MaxWidthHeight pixels.
-        /// </summary>
         MaxWidthHeight
     }
 
     public enum CameraDevice
     {
-        Rear,
         Front
     }
 
+    /// <summary>
+    /// The size and turn asked for are not applied: the stand-in hands the photo back as it is.
+    /// </summary>
     public class PickMediaOptions
     {
         public PhotoSize PhotoSize { get; set; }
 
         public int? MaxWidthHeight { get; set; }
 
-        /// <summary>
-        /// Turns the photo upright according to the orientation recorded in the file.
-        /// </summary>
         public bool RotateImage { get; set; }
     }
 
@@ -69,10 +60,7 @@ namespace Plugin.Media.Abstractions
 
         public CameraDevice DefaultCamera { get; set; }
 
-        /// <summary>
-        /// JPEG quality, 0 to 100.
-        /// </summary>
-        public int CompressionQuality { get; set; } = 100;
+        public int CompressionQuality { get; set; }
     }
 
     /// <summary>
@@ -88,12 +76,13 @@ namespace Plugin.Media.Abstractions
         public string Path { get; }
 
         /// <summary>
-        /// A new read stream over the file on each call; the caller closes it.
+        /// The file's bytes, read at once, so no file stays open whether or not the caller closes
+        /// the stream.
         /// </summary>
-        public Stream GetStream() => File.OpenRead(Path);
+        public Stream GetStream() => new MemoryStream(File.ReadAllBytes(Path));
 
         /// <summary>
-        /// Nothing is held open between calls, so there is nothing to release.
+        /// Nothing is held open, so there is nothing to release.
         /// </summary>
         public void Dispose()
         {

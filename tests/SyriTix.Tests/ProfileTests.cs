@@ -34,7 +34,6 @@ namespace SyriTix.Tests
         {
             var arquivo = Path.Combine(app.DataFolder, "foto.png");
             Directory.CreateDirectory(app.DataFolder);
-            File.WriteAllBytes(arquivo, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg=="));
             string escolha = null;
             Action<Page, ActionSheetArguments> responde = (p, a) => a.SetResult(escolha);
             Environment.SetEnvironmentVariable("SYRITIX_PHOTO", arquivo);
@@ -43,15 +42,17 @@ namespace SyriTix.Tests
             {
                 var perfil = Perfil();
                 byte[] mostrada = null;
-                foreach (var opcao in new[] { "Tirar Foto", "Escolher Foto" })
+                foreach (var (opcao, foto) in new[] { ("Tirar Foto", "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg=="),
+                    ("Escolher Foto", "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR42mM4YWMDAAMQAUEc67SpAAAAAElFTkSuQmCC") })
                 {
                     var antes = app.WaitFor(() => Foto(perfil), f => f != null);
+                    File.WriteAllBytes(arquivo, Convert.FromBase64String(foto));
                     escolha = opcao;
                     app.Execute(perfil.AlterarFotoCommand);
                     var corte = app.Page<CropPicturePage>();
                     AccountTests.Click(corte, "btnSave");
                     mostrada = app.WaitFor(() => app.Top is ProfilePage ? Foto(perfil) : null, f => f != null && !f.SequenceEqual(antes));
-                    Assert.Equal(new byte[] { 0xFF, 0xD8 }, mostrada.Take(2));
+                    Assert.Equal(File.ReadAllBytes(arquivo), mostrada);
                 }
                 AppFixture.Ui(() => app.Top.Navigation.PopAsync());
                 app.Page<MenuPage>();
