@@ -11,23 +11,9 @@ namespace Xamarin.Forms.Maps
 
     public class Map : View
     {
-        public static readonly BindableProperty IsShowingUserProperty =
-            BindableProperty.Create(nameof(IsShowingUser), typeof(bool), typeof(Map), false);
+        public bool IsShowingUser { get; set; }
 
-        public static readonly BindableProperty MapTypeProperty =
-            BindableProperty.Create(nameof(MapType), typeof(MapType), typeof(Map), MapType.Street);
-
-        public bool IsShowingUser
-        {
-            get { return (bool)GetValue(IsShowingUserProperty); }
-            set { SetValue(IsShowingUserProperty, value); }
-        }
-
-        public MapType MapType
-        {
-            get { return (MapType)GetValue(MapTypeProperty); }
-            set { SetValue(MapTypeProperty, value); }
-        }
+        public MapType MapType { get; set; }
 
         /// <summary>
         /// The pins shown on the map.
@@ -39,10 +25,6 @@ namespace Xamarin.Forms.Maps
         /// </summary>
         public MapSpan VisibleRegion { get; private set; }
 
-        public void MoveToRegion(MapSpan region)
-        {
-            VisibleRegion = region;
-            OnPropertyChanged(nameof(VisibleRegion));
-        }
+        public void MoveToRegion(MapSpan region) => VisibleRegion = region;
     }
 }
