@@ -7,6 +7,8 @@ using SoapCore;
 using SyriTix.Server;
 using VidaWS;
 
+// Dates and numbers are written the same whatever the machine's locale.
+CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 var builder = WebApplication.CreateBuilder(args);
 if (string.IsNullOrEmpty(builder.Configuration["urls"]))
     builder.WebHost.UseUrls(Environment.GetEnvironmentVariable("SYRITIX_SERVER") is string s && s != "" ? s : "http://127.0.0.1:5080");
@@ -50,11 +52,7 @@ app.MapGet("/estoque/vacinas", (HttpRequest req) => Results.Json(Estoque(req, TI
 app.MapGet("/estoque/medicamentos", (HttpRequest req) => Results.Json(Estoque(req, TIPO.PostoMedicacao, store.Medicamentos).Select(x => new
 {
     nomeFarmacia = x.Unidade.Nome,
-    codigoFarmacia = x.Unidade.Cnes,
-    cnes = x.Unidade.Cnes,
     endereco = x.Unidade.EnderecoCompleto,
-    tipoAlmoxarifado = x.Unidade.Almoxarifado,
-    centroDistribuicao = x.Unidade.CentroDistribuicao,
     Latitude = Coordenada(x.Unidade.Latitude),
     Longitude = Coordenada(x.Unidade.Longitude),
     _distancia = x.Distancia,
@@ -62,9 +60,6 @@ app.MapGet("/estoque/medicamentos", (HttpRequest req) => Results.Json(Estoque(re
     {
         nome = i.Item.Nome,
         quantidadeEstoque = i.Quantidade.ToString(),
-        codigo_vida = i.Item.Codigo.ToString(),
-        codigo_rename = i.Item.Rename,
-        codigo_remume = i.Item.Remume,
         informacoes = i.Item.Informacoes,
     }),
 }), json));

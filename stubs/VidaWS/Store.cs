@@ -1,6 +1,5 @@
 // Stand-in for the health system's database behind VidaWS: an in-memory store seeded from seed.json.
 using System.Globalization;
-using System.IO.Compression;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -84,7 +83,6 @@ namespace VidaWS
         public string MunicipioNascimento { get; set; }
         public EnumTipoSanguineoAppMobile? TipoSanguineo { get; set; }
         public bool? DoadorOrgao { get; set; }
-        public bool TemFoto { get; set; }
         public byte[] Foto { get; set; }
         public EnderecoPessoa Endereco { get; set; } = new();
         public List<Vacinacao> Vacinacoes { get; set; } = new();
@@ -115,8 +113,6 @@ namespace VidaWS
         public string HorarioAtendimento { get; set; }
         public string Telefone { get; set; }
         public string[] Servicos { get; set; }
-        public string Almoxarifado { get; set; }
-        public string CentroDistribuicao { get; set; }
         /// <summary>Stock by catalog code (vaccines for vaccination rooms, medicines for pharmacies).</summary>
         public Dictionary<int, int> Estoque { get; set; } = new();
 
@@ -127,8 +123,6 @@ namespace VidaWS
     {
         public int Codigo { get; set; }
         public string Nome { get; set; }
-        public string Rename { get; set; }
-        public string Remume { get; set; }
         public string Informacoes { get; set; }
     }
 
@@ -193,10 +187,7 @@ namespace VidaWS
         public static Store Carregar(string caminho)
         {
             var opcoes = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new JsonStringEnumConverter() } };
-            var store = JsonSerializer.Deserialize<Store>(File.ReadAllText(caminho), opcoes);
-            foreach (var p in store.Cidadaos.Where(x => x.TemFoto))
-                p.Foto = Png(p.Codigo);
-            return store;
+            return JsonSerializer.Deserialize<Store>(File.ReadAllText(caminho), opcoes);
         }
 
         public T Ler<T>(Func<T> f) { lock (this) return f(); }
@@ -218,8 +209,7 @@ namespace VidaWS
 
         public static DateTime? Data(string s)
         {
-            string[] formatos = { "dd/MM/yyyy", "d/M/yyyy", "yyyy-MM-dd", "ddMMyyyy", "dd/MM/yyyy HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "MM/dd/yyyy HH:mm:ss" };
-            return DateTime.TryParseExact((s ?? "").Trim(), formatos, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d : null;
+            return DateTime.TryParseExact((s ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d : null;
         }
 
         /// <summary>Keeps the items whose date (dd/MM/yyyy) falls in the year and month asked, when asked.</summary>
@@ -267,49 +257,5 @@ namespace VidaWS
             pdf.Append($"trailer\n<< /Size {objetos.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
             return latin1.GetBytes(pdf.ToString());
         }
-
-        /// <summary>A 64x64 PNG portrait placeholder whose colours come from the citizen code.</summary>
-        public static byte[] Png(string codigo)
-        {
-            const int lado = 64;
-            var rnd = new Random(Semente(codigo));
-            byte[] fundo = { (byte)rnd.Next(80, 200), (byte)rnd.Next(80, 200), (byte)rnd.Next(80, 200) };
-            var bruto = new MemoryStream();
-            for (int y = 0; y < lado; y++)
-            {
-                bruto.WriteByte(0);
-                for (int x = 0; x < lado; x++)
-                {
-                    bool rosto = Math.Pow(x - 32, 2) + Math.Pow(y - 24, 2) < 144 || (y > 40 && Math.Abs(x - 32) < y - 30);
-                    foreach (var c in fundo)
-                        bruto.WriteByte(rosto ? (byte)(255 - c / 3) : c);
-                }
-            }
-            var dados = new MemoryStream();
-            using (var z = new ZLibStream(dados, CompressionLevel.Optimal, true))
-                bruto.WriteTo(z);
-            var png = new MemoryStream();
-            png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
-            void Bloco(string tipo, byte[] conteudo)
-            {
-                var corpo = Encoding.ASCII.GetBytes(tipo).Concat(conteudo).ToArray();
-                png.Write(BigEndian((uint)conteudo.Length));
-                png.Write(corpo);
-                uint crc = 0xFFFFFFFF;
-                foreach (var b in corpo)
-                {
-                    crc ^= b;
-                    for (int k = 0; k < 8; k++)
-                        crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
-                }
-                png.Write(BigEndian(~crc));
-            }
-            Bloco("IHDR", BigEndian(lado).Concat(BigEndian(lado)).Concat(new byte[] { 8, 2, 0, 0, 0 }).ToArray());
-            Bloco("IDAT", dados.ToArray());
-            Bloco("IEND", Array.Empty<byte>());
-            return png.ToArray();
-        }
-
-        static byte[] BigEndian(uint v) => new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v };
     }
 }

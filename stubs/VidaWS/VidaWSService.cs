@@ -502,7 +502,7 @@ namespace VidaWS
             n.CodigoCidadao = p.Codigo;
             n.IMC = n.Altura > 0 ? Math.Round(n.Peso / (n.Altura * n.Altura), 2) : 0;
             var data = Store.Data(n.Data) ?? DateTime.Today;
-            n.Idade = data.Year - p.DataNascimento.Year - (data.DayOfYear < p.DataNascimento.DayOfYear ? 1 : 0);
+            n.Idade = data.Year - p.DataNascimento.Year - (data < p.DataNascimento.AddYears(data.Year - p.DataNascimento.Year) ? 1 : 0);
             (n.ResultadoIMC, n.Cor) = n.IMC switch
             {
                 < 18.5m => ("Abaixo do peso", EnumCorNutricaoAppMobile.CINZA),
