@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Input;
@@ -52,7 +51,7 @@ namespace SyriTix.Tests
             app.Login("52998224725", "joao2024");
             var page = app.Page<IdentificacaoPositivaPage>();
             var certas = new[] { "Ana Pereira Lima", "20/07/1990", "Salvador" };
-            var opcoes = app.WaitFor(() => AppFixture.Ui(() => All(page.FindByName<StackLayout>("content")).OfType<Label>().Where(l => certas.Contains(l.Text)).ToList()), l => l.Count == 3);
+            var opcoes = app.WaitFor(() => AppFixture.Ui(() => AppFixture.All(page.FindByName<StackLayout>("content")).OfType<Label>().Where(l => certas.Contains(l.Text)).ToList()), l => l.Count == 3);
             AppFixture.Ui(() => opcoes.ForEach(l => ((View)l.Parent).GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped((View)l.Parent)));
             Click(page, "salvarButton");
             Page atual = page;
@@ -122,7 +121,5 @@ namespace SyriTix.Tests
         }
 
         internal static void Click(Page page, string button) => AppFixture.Ui(() => ((IButtonController)page.FindByName<Button>(button)).SendClicked());
-
-        internal static IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
     }
 }

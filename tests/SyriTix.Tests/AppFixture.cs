@@ -81,6 +81,9 @@ namespace SyriTix.Tests
 
         public void ClearAlerts() { lock (Alerts) Alerts.Clear(); }
 
+        /// <summary>The element and every element under it, as a person finds them on the screen.</summary>
+        public static IEnumerable<Element> All(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(All));
+
         /// <summary>From the start screen through LoginPage, as a person logs in.</summary>
         public void Login(string cpf = "11144477735", string senha = "senha123")
         {

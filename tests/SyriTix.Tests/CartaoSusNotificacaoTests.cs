@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -15,9 +14,6 @@ namespace SyriTix.Tests
         readonly AppFixture app;
         public CartaoSusNotificacaoTests(AppFixture app) { this.app = app; app.Reset(); }
 
-        static IEnumerable<Element> Descendentes(Element e)
-            => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Descendentes));
-
         GenerateSUSCardController AbrirCartao()
         {
             app.Execute(app.Controller<MainController>().GoToCartaoSUSCommand);
@@ -27,7 +23,7 @@ namespace SyriTix.Tests
         /// <summary>Types into the entry with the given placeholder, as a person would, and returns what it then shows.</summary>
         string Digitar(string placeholder, string texto) => AppFixture.Ui(() =>
         {
-            var entry = Descendentes(app.Top).OfType<Entry>().Single(e => e.Placeholder == placeholder);
+            var entry = AppFixture.All(app.Top).OfType<Entry>().Single(e => e.Placeholder == placeholder);
             entry.Text = texto;
             return entry.Text;
         });
@@ -45,7 +41,7 @@ namespace SyriTix.Tests
                 string Campo(string nome) => (string)typeof(SusCardPage).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
                 Assert.Equal(numero, Campo("CardNumber"));
                 Assert.Equal("Salvador", Campo("CardLocation"));
-                var canvas = Descendentes(page).OfType<SKCanvasView>().Single();
+                var canvas = AppFixture.All(page).OfType<SKCanvasView>().Single();
                 int desenhados = -1;
                 canvas.PaintSurface += (s, e) =>
                 {
@@ -111,7 +107,7 @@ namespace SyriTix.Tests
             Assert.All(c.Notificacoes, a => Assert.True(a.Visto));
 
             var aviso = c.Notificacoes.Last();
-            AppFixture.Ui(() => Descendentes(app.Top).OfType<ListView>().Single().SelectedItem = aviso);
+            AppFixture.Ui(() => AppFixture.All(app.Top).OfType<ListView>().Single().SelectedItem = aviso);
             var detalhe = app.Page<NotificacaoDetalhePage>();
             Assert.IsType<NotificacaoDetalheController>(detalhe.Controller);
             var imagem = (StreamImageSource)AppFixture.Ui(() => detalhe.FindByName<Image>("Image").Source);

@@ -33,7 +33,7 @@ namespace SyriTix.Tests
             var url = app.WaitFor(() => AppFixture.Ui(() => (p.FindByName<VWebView>("webView").Source as UrlWebViewSource)?.Url), u => u != null);
             var pdf = Convert.FromBase64String(url.Substring("data:application/pdf;base64,".Length));
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
-            AppFixture.Ui(() => Botoes(p.FindByName<TabBar>("tabBar")).Single().Command.Execute(null));
+            AppFixture.Ui(() => AppFixture.All(p.FindByName<TabBar>("tabBar")).OfType<Button>().Single().Command.Execute(null));
             var arquivo = Path.Combine(app.DataFolder, "documents", "9001.pdf");
             app.WaitFor(() => File.Exists(arquivo));
             Assert.Equal(pdf, File.ReadAllBytes(arquivo));
@@ -160,8 +160,5 @@ namespace SyriTix.Tests
             => AppFixture.Ui(() => typeof(VContentPage).GetField("modal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p) as VContentView);
 
         T Modal<T>() where T : ModalController => app.WaitFor(() => ModalDe(app.Top)?.Controller as T, m => m != null);
-
-        static System.Collections.Generic.IEnumerable<Button> Botoes(Element e)
-            => e is Button b ? new[] { b } : ((IElementController)e).LogicalChildren.SelectMany(Botoes);
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xunit;
@@ -20,10 +19,7 @@ namespace SyriTix.Tests
         }
 
         /// <summary>The modal of type T shown over the page in front.</summary>
-        T Modal<T>() where T : VContentView => (T)app.WaitFor(() => AppFixture.Ui(() => Descendentes(app.Top).OfType<T>().FirstOrDefault()), m => m != null);
-
-        static IEnumerable<Element> Descendentes(Element e)
-            => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Descendentes));
+        T Modal<T>() where T : VContentView => (T)app.WaitFor(() => AppFixture.Ui(() => AppFixture.All(app.Top).OfType<T>().FirstOrDefault()), m => m != null);
 
         /// <summary>Each change in turn, waiting for the list it loads, so no older answer lands after a newer one.</summary>
         void Mudar(MedicamentosController c, params System.Action[] mudancas)
@@ -65,7 +61,7 @@ namespace SyriTix.Tests
             app.Execute(detalhes.GoToDisponibilidadeCommand);
             app.WaitFor(() => Farmacias(c).SequenceEqual(new[] { "Farmácia Popular Centro" }));
             Assert.Equal(0, c.TabSelecionada);
-            Assert.Empty(AppFixture.Ui(() => Descendentes(app.Top).OfType<ReceitaDetalhesModal>()));
+            Assert.Empty(AppFixture.Ui(() => AppFixture.All(app.Top).OfType<ReceitaDetalhesModal>()));
         }
 
         [Fact]

@@ -54,7 +54,7 @@ namespace SyriTix.Tests
 
             Fumante(p, true);
             p = AbrirCondicoes(p);
-            Assert.True(AppFixture.Ui(() => Switches(p.FindByName<StackLayout>("content")).First().IsToggled));
+            Assert.True(AppFixture.Ui(() => AppFixture.All(p.FindByName<StackLayout>("content")).OfType<Switch>().First().IsToggled));
             Fumante(p, false);
         }
 
@@ -203,13 +203,10 @@ namespace SyriTix.Tests
             return p;
         }
 
-        static System.Collections.Generic.IEnumerable<Switch> Switches(Element e)
-            => e is Switch s ? new[] { s } : ((IElementController)e).LogicalChildren.SelectMany(Switches);
-
         /// <summary>Answers "Você é fumante?" on the page and waits until the server holds the answer.</summary>
         void Fumante(CondicoesSaudePage p, bool sim)
         {
-            AppFixture.Ui(() => Switches(p.FindByName<StackLayout>("content")).First().IsToggled = sim);
+            AppFixture.Ui(() => AppFixture.All(p.FindByName<StackLayout>("content")).OfType<Switch>().First().IsToggled = sim);
             app.WaitFor(() => Access.Current.ListarPerguntasCondicaoSaudeAppMobile("1001").Result[0].RespostaSimNao == sim);
         }
     }

@@ -71,11 +71,11 @@ namespace SyriTix.Tests
             foreach (var (tipo, mostra) in new[] { (EnumTipoSanguineoAppMobile.A_NEGATIVO, "A-"), (EnumTipoSanguineoAppMobile.O_POSITIVO, "O+") })
             {
                 app.Execute(perfil.AlterarTipoSanguineoCommand);
-                var modal = AppFixture.Ui(() => AccountTests.All(app.Top).OfType<TipoSanguineoModal>().Single());
+                var modal = AppFixture.Ui(() => AppFixture.All(app.Top).OfType<TipoSanguineoModal>().Single());
                 var escolha = (TipoSanguineoController)modal.Controller;
                 app.Execute(tipo == EnumTipoSanguineoAppMobile.A_NEGATIVO ? escolha.AminusCommand : escolha.OplusCommand);
                 Assert.Equal(mostra, perfil.TipoSanguineo);
-                Assert.Empty(AppFixture.Ui(() => AccountTests.All(app.Top).OfType<TipoSanguineoModal>().ToList()));
+                Assert.Empty(AppFixture.Ui(() => AppFixture.All(app.Top).OfType<TipoSanguineoModal>().ToList()));
                 app.WaitFor(() => NoServidor().TipoSanguineo == tipo);
             }
         }

@@ -24,12 +24,9 @@ namespace SyriTix.Tests
             => app.WaitFor(() => AppFixture.Ui(() => string.Join(" | ", lista().Select(x => x.Nome))), s => s == string.Join(" | ", nomes));
 
         /// <summary>The n-th view of type T on tab aba of the page in front, as a person finds it.</summary>
-        T Vista<T>(int aba) where T : Element => AppFixture.Ui(() => Descendentes(Abas.Tabs[aba]).OfType<T>().First());
+        T Vista<T>(int aba) where T : Element => AppFixture.Ui(() => AppFixture.All(Abas.Tabs[aba]).OfType<T>().First());
 
-        TabNavigation Abas => AppFixture.Ui(() => Descendentes(app.Top).OfType<TabNavigation>().First());
-
-        static IEnumerable<Element> Descendentes(Element e)
-            => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Descendentes));
+        TabNavigation Abas => AppFixture.Ui(() => AppFixture.All(app.Top).OfType<TabNavigation>().First());
 
         void Pesquisar(int aba, string termo) => AppFixture.Ui(() => { var e = Vista<VEntry>(aba); e.Text = termo; e.SendCompleted(); });
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using Xunit;
@@ -25,11 +24,8 @@ namespace SyriTix.Tests
         void Lista<T>(Func<IEnumerable<T>> lista, Func<T, string> texto, params string[] esperado)
             => app.WaitFor(() => AppFixture.Ui(() => string.Join(" | ", (lista() ?? new T[0]).Select(texto))), s => s == string.Join(" | ", esperado));
 
-        static IEnumerable<Element> Descendentes(Element e)
-            => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Descendentes));
-
         /// <summary>Selects a tab through the page's tab header binding, as a tap on its title does.</summary>
-        void Aba(int aba) => AppFixture.Ui(() => Descendentes(app.Top).OfType<TabNavigation>().First().SelectedIndex = aba);
+        void Aba(int aba) => AppFixture.Ui(() => AppFixture.All(app.Top).OfType<TabNavigation>().First().SelectedIndex = aba);
 
         /// <summary>Types a name, picks the suggestion when one is named, and taps the search button.</summary>
         void Pesquisar(VacinasController c, string digitado, string sugestao = null)
@@ -98,7 +94,7 @@ namespace SyriTix.Tests
             app.Execute(c.SelecionarVacinaAdultoFiltroCommand);
             Lista(() => c.Vacinas, x => x.Nome, "Febre Amarela Dose única", "Influenza Dose anual", "dT (Dupla Adulto) Reforço", "COVID-19 Reforço");
             app.Execute(c.VerDetalhesCommand, c.Vacinas[1]);
-            var modal = app.WaitFor(() => AppFixture.Ui(() => typeof(VContentPage).GetField("modal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Top) as VacinaDetalhesModal), m => m != null);
+            var modal = app.WaitFor(() => AppFixture.Ui(() => AppFixture.All(app.Top).OfType<VacinaDetalhesModal>().FirstOrDefault()), m => m != null);
             var d = (VacinaDetalhesController)modal.Controller;
             app.WaitFor(() => d.Lote == "INF2305");
             Assert.Equal("Influenza", d.Nome);
@@ -119,7 +115,7 @@ namespace SyriTix.Tests
             Aba(2);
             Assert.True(c.NotLogado);
             Assert.Empty(c.Vacinas);
-            var login = AppFixture.Ui(() => Descendentes(app.Top).OfType<VButton>().Single(b => b.Text == "Login"));
+            var login = AppFixture.Ui(() => AppFixture.All(app.Top).OfType<VButton>().Single(b => b.Text == "Login"));
             Assert.True(AppFixture.Ui(() => ((View)login.Parent).IsVisible));
             AppFixture.Ui(() => ((IButtonController)login).SendClicked());
             app.Page<LoginPage>();
@@ -130,7 +126,7 @@ namespace SyriTix.Tests
         {
             app.Execute(app.Controller<MainController>().GoToInformativoVacinaCommand);
             var page = app.Page<InformativoVacinaPage>();
-            AppFixture.Ui(() => ((IButtonController)Descendentes(page).OfType<VButton>().First()).SendClicked());
+            AppFixture.Ui(() => ((IButtonController)AppFixture.All(page).OfType<VButton>().First()).SendClicked());
             app.Page<MainPage>();
         }
     }
