@@ -1,25 +1,16 @@
 using System.Collections;
-using System.Collections.Specialized;
 using Xamarin.Forms;
 
 namespace SyriTix
 {
     /// <summary>
     /// Repete um modelo de vista para cada item de ItemsSource, with SeparatorTemplate between
-    /// items and EmptyTemplate when there is none. The list is rebuilt when the source changes.
+    /// items and EmptyTemplate when there is none. The list is rebuilt when the source is set.
     /// </summary>
     public class ItemRepeater : StackLayout
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(ItemRepeater), null,
-            propertyChanged: (b, o, n) =>
-            {
-                var repetidor = (ItemRepeater)b;
-                if (o is INotifyCollectionChanged antiga)
-                    antiga.CollectionChanged -= repetidor.Alterada;
-                if (n is INotifyCollectionChanged nova)
-                    nova.CollectionChanged += repetidor.Alterada;
-                repetidor.Montar();
-            });
+            propertyChanged: (b, o, n) => ((ItemRepeater)b).Montar());
 
         public IEnumerable ItemsSource
         {
@@ -53,11 +44,6 @@ namespace SyriTix
         {
             return BindableProperty.Create(nome, typeof(DataTemplate), typeof(ItemRepeater), null,
                 propertyChanged: (b, o, n) => ((ItemRepeater)b).Montar());
-        }
-
-        private void Alterada(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            Montar();
         }
 
         private void Montar()

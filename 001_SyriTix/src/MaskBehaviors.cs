@@ -2,7 +2,7 @@ using System.Linq;
 using System.Text;
 using Xamarin.Forms;
 
-namespace VidaMais.Controls
+namespace SyriTix.Controls
 {
     /// <summary>
     /// Formats an Entry's digits with a mask while typing; each '0' of the mask takes one digit,

@@ -149,7 +149,7 @@ namespace SyriTix
 
                 canvas.Translate(0, -e.Info.Width);
 
-                using (var barcodeFont = SKTypeface.FromStream(new SKMemoryStream(LoadResource("VidaMais.Fonts.fre3of9x.ttf")), 0))
+                using (var barcodeFont = SKTypeface.FromStream(new SKMemoryStream(LoadResource("SyriTix.Fonts.fre3of9x.ttf")), 0))
                 {
                     using (var textPaint = new SKPaint
                     {
