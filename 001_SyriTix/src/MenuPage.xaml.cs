@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SyriTix
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class MenuPage : VContentPage
 	{
 		public MenuPage()

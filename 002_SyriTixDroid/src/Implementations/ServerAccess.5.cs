@@ -150,7 +150,7 @@ namespace SyriTix.Droid.Implementations
                     });
                 }
             };
-            web.AtualizarTipoSanguineoCidadaoAppMobileAsync(codigoCidadao, TransformarEnum(tipoSanguineo), msgId);
+            web.AtualizarTipoSanguineoCidadaoAppMobileAsync(codigoCidadao, TransformarEnum<WS.EnumTipoSanguineoAppMobile>(tipoSanguineo), msgId);
             return tcs.Task;
         }
 
@@ -173,7 +173,7 @@ namespace SyriTix.Droid.Implementations
                     });
                 }
             };
-            web.AvaliarAtendimentoCidadaoAppMobileAsync(codigoCidadao, codigoAtendimento, eDemandaAberta, TransformarEnum(classificacaoAtendimento), msgId);
+            web.AvaliarAtendimentoCidadaoAppMobileAsync(codigoCidadao, codigoAtendimento, eDemandaAberta, TransformarEnum<WS.EnumClassificacaoAtendimentoCidadaoAppMobile>(classificacaoAtendimento), msgId);
             return tcs.Task;
         }
 
@@ -260,49 +260,11 @@ namespace SyriTix.Droid.Implementations
         }
 
         /// <summary>
-        /// Maps the app's EnumTipoSanguineoAppMobile to the proxy enum member of the same name.
+        /// Maps an app enum to the proxy enum member of the same name.
         /// </summary>
-        private WS.EnumTipoSanguineoAppMobile TransformarEnum(EnumTipoSanguineoAppMobile valor)
+        private static T TransformarEnum<T>(System.Enum valor)
         {
-            switch (valor)
-            {
-                case EnumTipoSanguineoAppMobile.A_POSITIVO:
-                    return WS.EnumTipoSanguineoAppMobile.A_POSITIVO;
-                case EnumTipoSanguineoAppMobile.A_NEGATIVO:
-                    return WS.EnumTipoSanguineoAppMobile.A_NEGATIVO;
-                case EnumTipoSanguineoAppMobile.AB_POSITIVO:
-                    return WS.EnumTipoSanguineoAppMobile.AB_POSITIVO;
-                case EnumTipoSanguineoAppMobile.AB_NEGATIVO:
-                    return WS.EnumTipoSanguineoAppMobile.AB_NEGATIVO;
-                case EnumTipoSanguineoAppMobile.B_POSITIVO:
-                    return WS.EnumTipoSanguineoAppMobile.B_POSITIVO;
-                case EnumTipoSanguineoAppMobile.B_NEGATIVO:
-                    return WS.EnumTipoSanguineoAppMobile.B_NEGATIVO;
-                case EnumTipoSanguineoAppMobile.O_POSITIVO:
-                    return WS.EnumTipoSanguineoAppMobile.O_POSITIVO;
-                case EnumTipoSanguineoAppMobile.O_NEGATIVO:
-                    return WS.EnumTipoSanguineoAppMobile.O_NEGATIVO;
-                default:
-                    throw new System.InvalidOperationException();
-            }
-        }
-
-        /// <summary>
-        /// Maps the app's EnumClassificacaoAtendimentoCidadaoAppMobile to the proxy enum member of the same name.
-        /// </summary>
-        private WS.EnumClassificacaoAtendimentoCidadaoAppMobile TransformarEnum(EnumClassificacaoAtendimentoCidadaoAppMobile valor)
-        {
-            switch (valor)
-            {
-                case EnumClassificacaoAtendimentoCidadaoAppMobile.Bom:
-                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.Bom;
-                case EnumClassificacaoAtendimentoCidadaoAppMobile.Ruim:
-                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.Ruim;
-                case EnumClassificacaoAtendimentoCidadaoAppMobile.NaoQueroOpinar:
-                    return WS.EnumClassificacaoAtendimentoCidadaoAppMobile.NaoQueroOpinar;
-                default:
-                    throw new System.InvalidOperationException();
-            }
+            return (T)System.Enum.Parse(typeof(T), valor.ToString());
         }
     }
 }
