@@ -69,12 +69,6 @@ namespace SyriTix
                 int indice = i;
                 var titulo = new Label { Text = GetTitle(aba), FontSize = 13, Padding = new Thickness(0, 12), HorizontalTextAlignment = TextAlignment.Center };
                 titulo.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => Selecionar(indice)) });
-                // A title set after the tab was added reaches the header too.
-                aba.PropertyChanged += (s, e) =>
-                {
-                    if (e.PropertyName == TitleProperty.PropertyName)
-                        titulo.Text = GetTitle(aba);
-                };
 
                 cabecalho.ColumnDefinitions.Add(new ColumnDefinition());
                 cabecalho.Children.Add(titulo, i, 0);
