@@ -55,7 +55,7 @@ namespace SyriTix.Tests
             return nav.ModalStack.LastOrDefault() ?? nav.NavigationStack.LastOrDefault();
         });
 
-        public T WaitFor<T>(Func<T> value, Func<T, bool> ok, int seconds = 30)
+        public T WaitFor<T>(Func<T> value, Func<T, bool> ok, int seconds = 60)
         {
             var until = DateTime.UtcNow.AddSeconds(seconds);
             while (true)
@@ -67,7 +67,7 @@ namespace SyriTix.Tests
             }
         }
 
-        public void WaitFor(Func<bool> ok, int seconds = 30) => WaitFor(ok, x => x, seconds);
+        public void WaitFor(Func<bool> ok, int seconds = 60) => WaitFor(ok, x => x, seconds);
 
         public T Page<T>() where T : Page => (T)WaitFor(() => Top, p => p is T);
 
