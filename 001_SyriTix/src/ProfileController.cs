@@ -62,8 +62,8 @@ namespace SyriTix
         }
 
         /// <summary>
-        /// Receives the square chosen on the crop page; a failure reaches the crop page, which
-        /// reports it.
+        /// Receives the square chosen on the crop page and shows the photo the server kept from it;
+        /// a failure reaches the crop page, which reports it.
         /// </summary>
         private async Task AlterarFoto(byte[] imgData, Rectangle retangulo)
         {
@@ -74,7 +74,8 @@ namespace SyriTix
                 Largura = (int)retangulo.Width,
                 Altura = (int)retangulo.Height,
             });
-            FotoUsuario = ImageSource.FromStream(() => new MemoryStream(imgData));
+            var foto = await Business.Current.RetornarFoto();
+            FotoUsuario = ImageSource.FromStream(() => new MemoryStream(foto));
         }
 
         private Task AlterarDoadorOrgao(bool valor)

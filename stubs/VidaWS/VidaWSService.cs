@@ -2,6 +2,7 @@
 using System.Globalization;
 using System.ServiceModel;
 using System.Text;
+using SkiaSharp;
 using SyriTix.Server;
 
 namespace VidaWS
@@ -594,8 +595,15 @@ namespace VidaWS
 
         public void AtualizarTipoSanguineoCidadaoAppMobile(string codigoCidadao, EnumTipoSanguineoAppMobile tipoSanguineo) => S.Mudar(() => Cidadao(codigoCidadao).TipoSanguineo = tipoSanguineo);
 
+        /// <summary>Keeps the chosen square of the photo, stored as PNG.</summary>
         public void AtualizarFotoCidadao(string codigoCidadao, byte[] fotoCidadao, RetanguloDimFoto retangulo) => S.Mudar(() =>
-            Cidadao(codigoCidadao).Foto = fotoCidadao);
+        {
+            using var foto = SKBitmap.Decode(fotoCidadao);
+            using var corte = new SKBitmap(retangulo.Largura, retangulo.Altura);
+            using (var tela = new SKCanvas(corte))
+                tela.DrawBitmap(foto, -retangulo.Esquerda, -retangulo.Topo);
+            Cidadao(codigoCidadao).Foto = corte.Encode(SKEncodedImageFormat.Png, 100).ToArray();
+        });
 
         public byte[] BuscarFotoCidadao(string codigoCidadao) => S.Ler(() => Cidadao(codigoCidadao).Foto);
 

@@ -42,17 +42,25 @@ namespace SyriTix.Tests
             {
                 var perfil = Perfil();
                 byte[] mostrada = null;
-                foreach (var (opcao, foto) in new[] { ("Tirar Foto", "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg=="),
-                    ("Escolher Foto", "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR42mM4YWMDAAMQAUEc67SpAAAAAElFTkSuQmCC") })
+                // 8x4 photos (red, then blue); zoomed 2x about the frame's centre, the frame holds
+                // their middle 4x4 square.
+                foreach (var (opcao, foto) in new[] { ("Tirar Foto", "iVBORw0KGgoAAAANSUhEUgAAAAgAAAAECAIAAAA8r+mnAAAAEUlEQVR42mP4z8CAFTFQTwIAWl4f4Q122OMAAAAASUVORK5CYII="),
+                    ("Escolher Foto", "iVBORw0KGgoAAAANSUhEUgAAAAgAAAAECAIAAAA8r+mnAAAAEElEQVR42mNgYPiPA1FNAgAanh/h6S0j9AAAAABJRU5ErkJggg==") })
                 {
                     var antes = app.WaitFor(() => Foto(perfil), f => f != null);
                     File.WriteAllBytes(arquivo, Convert.FromBase64String(foto));
                     escolha = opcao;
                     app.Execute(perfil.AlterarFotoCommand);
                     var corte = app.Page<CropPicturePage>();
+                    var imagem = corte.FindByName<VImage>("imgUser");
+                    AppFixture.Ui(() =>
+                    {
+                        foreach (var gesto in new[] { new PinchGestureUpdatedEventArgs(GestureStatus.Started), new PinchGestureUpdatedEventArgs(GestureStatus.Running, 2, new Point(.5, .5)), new PinchGestureUpdatedEventArgs(GestureStatus.Completed) })
+                            imagem.OnPinchUpdated(imagem, gesto);
+                    });
                     AccountTests.Click(corte, "btnSave");
                     mostrada = app.WaitFor(() => app.Top is ProfilePage ? Foto(perfil) : null, f => f != null && !f.SequenceEqual(antes));
-                    Assert.Equal(File.ReadAllBytes(arquivo), mostrada);
+                    Assert.Equal(new byte[] { 0, 0, 0, 4, 0, 0, 0, 4 }, mostrada.Skip(16).Take(8));
                 }
                 AppFixture.Ui(() => app.Top.Navigation.PopAsync());
                 app.Page<MenuPage>();
