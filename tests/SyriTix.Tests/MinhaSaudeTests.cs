@@ -151,6 +151,24 @@ namespace SyriTix.Tests
                 a => { a.Data = DateTime.Today; a.Peso = "60"; a.Altura = "1,6,5"; }, "Altura informada é inválida.");
         }
 
+        [Fact]
+        public void WithoutTheServerAListShowsWhatWasCached()
+        {
+            var c = Abrir<GlicoseController>(m => m.GlicoseCommand, x => !x.IsLoading);
+            var url = Access.Current.Url;
+            var fechada = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            fechada.Start();
+            Access.Current.Url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)fechada.LocalEndpoint).Port + "/VidaWS.asmx";
+            fechada.Stop();
+            try
+            {
+                c = Reabrir(c, m => m.GlicoseCommand, x => !x.IsLoading);
+                Assert.Equal(new[] { 142m, 96m }, c.Items.Select(x => x.Resultado));
+                Assert.Empty(app.Alerts);
+            }
+            finally { Access.Current.Url = url; }
+        }
+
         /// <summary>Opens a topic of MinhaSaudePage (logging in and going through the menu when needed) once it has loaded.</summary>
         C Abrir<C>(Func<MinhaSaudeController, ICommand> topico, Func<C, bool> carregado) where C : Controller
         {
