@@ -45,7 +45,7 @@ namespace SyriTix
         }
 
         private VContentView modal;
-        private View conteudo;
+        private View camada;
 
         /// <summary>
         /// Shows the modal over the page's content until HideModal, then runs the modal
@@ -56,7 +56,6 @@ namespace SyriTix
             HideModal();
             modal.ParentController = Controller;
             this.modal = modal;
-            conteudo = Content;
 
             var caixa = new Frame
             {
@@ -70,22 +69,19 @@ namespace SyriTix
             };
             // Taps inside the box stay there; a tap on the shaded area closes the modal.
             caixa.GestureRecognizers.Add(new TapGestureRecognizer());
-            var camada = new Grid { BackgroundColor = Color.FromRgba(0, 0, 0, 0.5), Children = { caixa } };
+            camada = new Grid { BackgroundColor = Color.FromRgba(0, 0, 0, 0.5), Children = { caixa } };
             camada.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => { if (this.modal == modal) HideModal(); }) });
 
-            Content = null;
-            var grade = new Grid();
-            if (conteudo != null)
-                grade.Children.Add(conteudo);
-            grade.Children.Add(camada);
-            Content = grade;
+            // The layer is laid over the content as the page's second child; the content never
+            // leaves the page, so its bindings and the controller's values stay as they are.
+            ((IPageController)this).InternalChildren.Add(camada);
 
             if (modal.Controller != null)
                 await modal.Controller.FireShown();
         }
 
         /// <summary>
-        /// Removes the modal shown by DisplayModal, if any, and restores the content.
+        /// Removes the modal shown by DisplayModal, if any.
         /// </summary>
         public void HideModal()
         {
@@ -93,11 +89,8 @@ namespace SyriTix
                 return;
 
             modal = null;
-            var grade = (Grid)Content;
-            Content = null;
-            grade.Children.Clear();
-            Content = conteudo;
-            conteudo = null;
+            ((IPageController)this).InternalChildren.Remove(camada);
+            camada = null;
         }
 
         protected override async void OnAppearing()

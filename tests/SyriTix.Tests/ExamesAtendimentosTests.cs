@@ -97,6 +97,20 @@ namespace SyriTix.Tests
         }
 
         [Fact]
+        public void FilteredAppointmentsKeepTheirFilterAndRowsAfterADetailModal()
+        {
+            var c = Atendimentos();
+            Periodo(c, "Ano", "Mês");
+            AppFixture.Ui(() => c.Situacao = "Indeferida");
+            app.WaitFor(() => !c.CarregandoAtendimentos);
+            Detalhes(c, c.Atendimentos.Single());
+            AppFixture.Ui(() => app.Top.SendBackButtonPressed());
+            app.WaitFor(() => ModalDe(app.Top) == null && !c.CarregandoAtendimentos);
+            Assert.Equal(new[] { "Ano", "Mês", "Indeferida" }, new[] { c.Ano, c.Mes, c.Situacao });
+            Assert.Equal(3005, c.Atendimentos.Single().Codigo);
+        }
+
+        [Fact]
         public void RatedAppointmentOffersNoRating()
         {
             var c = Atendimentos();
