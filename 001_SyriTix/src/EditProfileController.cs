@@ -25,8 +25,7 @@ namespace SyriTix
         {
             await Protected(async () =>
             {
-                // The WhatsApp flag is not passed; a fixed false is sent with the address fields.
-                await Business.Current.SalvarDadosCadastrais(CEP, Telefone, Email, Municipio, TipoLogradouro, Logradouro, Numero, Complemento, Bairro, false);
+                await Business.Current.SalvarDadosCadastrais(CEP, Telefone, Email, Municipio, TipoLogradouro, Logradouro, Numero, Complemento, Bairro, eWhatsapp);
                 // Logs in again so the stored login, which the profile shows, has the saved data.
                 await Business.Current.Relogar();
                 // The page closes only after the save completes, so a failed save leaves the user on

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using SyriTix.Server;
 using Xamarin.Forms;
@@ -124,18 +125,37 @@ namespace SyriTix.Tests
         public void EditProfileFillsTheAddressFromTheCepAndSaves()
         {
             var perfil = Perfil();
+            var servidor = Access.Current;
+            var gravacao = DispatchProxy.Create<IServerAccess, Gravacao>();
+            ((Gravacao)(object)gravacao).Real = servidor;
+            Access.Current = gravacao;
             try
             {
-                Editar("40060001", "500", "Sala 2");
+                Editar("40060001", "500", "Sala 2", true);
                 Assert.Equal("Avenida Sete de Setembro", perfil.endereco);
                 Assert.Equal("500", perfil.Numero);
                 Assert.Equal("40060001", perfil.CEP);
+                Assert.Equal(true, ((Gravacao)(object)gravacao).Argumentos["SalvarDadosCadastraisUsuarioAppMobile"].Last());
             }
             finally
             {
-                Editar("40020000", "10", "Apto 201");
+                Access.Current = servidor;
+                Editar("40020000", "10", "Apto 201", false);
             }
             Assert.Equal("Rua Chile", perfil.endereco);
+        }
+
+        /// <summary>The app's server access, keeping the arguments of each operation's last call on the way through.</summary>
+        public class Gravacao : DispatchProxy
+        {
+            public IServerAccess Real;
+            public readonly System.Collections.Concurrent.ConcurrentDictionary<string, object[]> Argumentos = new System.Collections.Concurrent.ConcurrentDictionary<string, object[]>();
+
+            protected override object Invoke(MethodInfo metodo, object[] args)
+            {
+                Argumentos[metodo.Name] = args;
+                return metodo.Invoke(Real, args);
+            }
         }
 
         [Fact]
@@ -189,7 +209,7 @@ namespace SyriTix.Tests
             return perfil;
         }
 
-        void Editar(string cep, string numero, string complemento)
+        void Editar(string cep, string numero, string complemento, bool whatsapp)
         {
             app.Execute(app.Controller<ProfileController>().EditarCommand);
             var edicao = app.Controller<EditProfileController>();
@@ -197,6 +217,7 @@ namespace SyriTix.Tests
             app.Execute(edicao.PesquisarCEPCommand);
             app.WaitFor(() => edicao.Logradouro != null && !edicao.IsLoading);
             AppFixture.Ui(() => { edicao.Telefone = "(71) 99876-5432"; edicao.Email = "maria.santos@exemplo.com.br"; edicao.Numero = numero; edicao.Complemento = complemento; });
+            AppFixture.Ui(() => AppFixture.All(app.Top).OfType<Switch>().Single().IsToggled = whatsapp);
             app.Execute(edicao.SalvarCommand);
             app.WaitFor(() => app.Top is ProfilePage && ((ProfileController)((VContentPage)app.Top).Controller).CEP == cep);
         }
