@@ -26,6 +26,7 @@ namespace SyriTix.Tests
             app.Execute(c.MostrarDetalhesExameCommand, pedido);
             var d = Modal<ExameDetalhesController>();
             Assert.Equal("Dr. Roberto Almeida", d.NomeProfissional);
+            Assert.Equal("CRM 12345-BA", d.DescricaoCRMProfissional);
             Assert.Equal(new[] { "Hemograma completo", "Glicemia de jejum" }, d.Exames.Select(x => x.Nome));
             app.Execute(d.VerResultadosCommand);
 
