@@ -591,7 +591,7 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="FichaComplementarZikaMicrocefaliaThrift")]
     public class FichaComplementarZikaMicrocefaliaThrift {
 
         private Isset6 __issetField;
