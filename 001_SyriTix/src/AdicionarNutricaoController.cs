@@ -22,6 +22,7 @@ namespace SyriTix
 		{
 			return this.Protected(async () => {
 				this.Validate.NotEmpty(this.Peso, "É necessário informar um peso.");
+				this.Validate.Number(this.Peso, "Peso informado é inválido.");
 				this.Validate.NotEmpty(this.Altura, "É necessário informar uma altura.");
 				this.Validate.Number(this.Altura, "Altura informada é inválida.");
 				this.Validate.Condition(this.Data.HasValue, "É necessário informar um data.");

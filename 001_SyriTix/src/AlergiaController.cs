@@ -41,14 +41,14 @@ namespace SyriTix
         }
 
         /// <summary>
-        /// The list is loaded before TabSelecionada changes, so while it loads, Adicionar and
-        /// Remover still act on the tab that was selected before.
+        /// TabSelecionada changes before the list loads, so while it loads, Adicionar and Remover
+        /// already act on the tab just selected.
         /// </summary>
         async Task TabSelected(TabEventArgs args)
         {
-            await CarregarDados(args);
-
             TabSelecionada = args.TabIndex;
+
+            await CarregarDados(args);
         }
 
         /// <summary>

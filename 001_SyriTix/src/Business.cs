@@ -46,12 +46,9 @@ namespace SyriTix
                 if (resposta == null)
                     throw new BusinessException(-1);
 
-                if (resposta.Paciente != null)
+                if (resposta.Paciente == null || resposta.CartoesSUS == null)
                 {
-                    if(resposta.CartoesSUS == null)
-                    {
-                        throw new BusinessException(-10);
-                    }
+                    throw new BusinessException(-10);
                 }
 
                 if(await Access.Current.UsuarioPermissaoAppCidadao(resposta.Paciente.Codigo))

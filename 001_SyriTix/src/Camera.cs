@@ -137,11 +137,12 @@ namespace SyriTix
 
 
         /// <summary>
-        /// Copies a stream to a byte array in 16 KB chunks until Read returns 0.
+        /// Copies a stream to a byte array in 16 KB chunks until Read returns 0, then closes it.
         /// </summary>
         static byte[] ReadFully(Stream input)
         {
             byte[] buffer = new byte[16 * 1024];
+            using (input)
             using (MemoryStream ms = new MemoryStream())
             {
                 int read;

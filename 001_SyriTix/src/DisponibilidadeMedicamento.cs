@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 using Xamarin.Forms;
 
@@ -34,13 +35,13 @@ namespace SyriTix
             {
                 return _distancia.ToString();
             }
-            // A null string leaves the previous distance unchanged; a string that is not a number
-            // throws from double.Parse under the current culture.
+            // A null string leaves the previous distance unchanged; the number is written with a
+            // point whatever the device's culture, and a string that is not a number throws.
             set
             {
                 if (value != null)
                 {
-                    _distancia = double.Parse(value);
+                    _distancia = double.Parse(value, CultureInfo.InvariantCulture);
                 }
             }
         }

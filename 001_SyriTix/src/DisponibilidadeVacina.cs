@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace SyriTix
 {
@@ -28,9 +29,9 @@ namespace SyriTix
             {
                 if (value != null)
                 {
-                    // A null string keeps the previous distance; the parse uses the current
-                    // culture.
-                    _distancia = double.Parse(value);
+                    // A null string keeps the previous distance; the number is written with a
+                    // point whatever the device's culture.
+                    _distancia = double.Parse(value, CultureInfo.InvariantCulture);
                 }
             }
         }
@@ -67,9 +68,9 @@ namespace SyriTix
                 vacinas.AppendLine("-" + m.nome);
             }
 
-            // Drops the last character of the final line ending; with an empty list the length is
-            // 0 and this call throws.
-            vacinas.Remove(vacinas.Length - 1, 1);
+            // Drops the last character of the final line ending; an empty list gives an empty text.
+            if (vacinas.Length > 0)
+                vacinas.Remove(vacinas.Length - 1, 1);
 
             return vacinas.ToString();
         }

@@ -18,6 +18,7 @@ namespace SyriTix
         List<string> _TodosMeses = Extensions.TodosMeses(true).ToList();
         string _Ano = DateTime.Today.Year.ToString();
         List<string> _TodosAnos = Extensions.TodosAnos(true, 12).ToList();
+        int _Carga;
 
         public ExamesController(VContentPage owner)
             : base(owner)
@@ -162,19 +163,23 @@ namespace SyriTix
                 if (!HasAppeared)
                     return;
 
+                var carga = ++_Carga;
                 CarregandoExames = true;
 
                 try
                 {
                     // Converts the selected display strings back with GetAno and GetMes before
-                    // querying. When loads overlap, the last one to finish wins.
-                    Exames = await Business.Current.ListarExames(Ano.GetAno(), Mes.GetMes());
+                    // querying. When loads overlap, only the last one started sets the list.
+                    var exames = await Business.Current.ListarExames(Ano.GetAno(), Mes.GetMes());
+                    if (carga == _Carga)
+                        Exames = exames;
                 }
                 finally
                 {
-                    // Always cleared, even when the request throws, so the view never stays stuck
-                    // in the loading state.
-                    CarregandoExames = false;
+                    // Cleared by the last load started, even when its request throws, so the view
+                    // never stays stuck in the loading state.
+                    if (carga == _Carga)
+                        CarregandoExames = false;
                 }
             });
         }

@@ -11,7 +11,7 @@ namespace SyriTix
         {
             InitializeComponent();
 
-            webView.Source = "http://blitz.coronavirus.saude.ixravan.ba.gov.br/Blitz/ListarLaudoPacienteMobile.aspx?cpf="+Uri.EscapeDataString(cpf.Trim())+"&cns="+Uri.EscapeDataString(cns.Trim());
+            webView.Source = "https://blitz.coronavirus.saude.ixravan.ba.gov.br/Blitz/ListarLaudoPacienteMobile.aspx?cpf="+Uri.EscapeDataString(cpf.Trim())+"&cns="+Uri.EscapeDataString(cns.Trim());
 
         }
     }

@@ -47,8 +47,15 @@ namespace SyriTix
                     }
 
                     // A fresh fix within 20 seconds overrides the cached one whenever it returns a
-                    // position.
-                    position = await CrossGeolocator.Current.GetPositionAsync(TimeSpan.FromSeconds(20));
+                    // position; a timeout or failure keeps the cached one.
+                    try
+                    {
+                        position = await CrossGeolocator.Current.GetPositionAsync(TimeSpan.FromSeconds(20));
+                    }
+                    catch
+                    {
+                        position = null;
+                    }
 
                     if (position != null)
                     {

@@ -363,8 +363,8 @@ namespace SyriTix
 
             Medicamentos = TodosMedicamentos.Where(f => (f.Nome ?? "").ToLower().Contains(termo)).ToList();
 
-            // The list grows 25 per item and is capped at 150 from 10 items on.
-            HeightRequestListViewMedicamentos = Medicamentos.Count < 10 ? Medicamentos.Count * 25 : 150;
+            // The list grows 25 per item and is capped at 150 from 6 items on.
+            HeightRequestListViewMedicamentos = Math.Min(Medicamentos.Count * 25, 150);
 
             ListViewMedicamentoIsVisible = termo != string.Empty && (MedicamentoTab.Nome ?? "").ToLower() != termo && Medicamentos.Count > 0;
         }

@@ -76,7 +76,7 @@ namespace SyriTix
             }
             catch
             {
-                this.CardNascimento = cartaoSus.Paciente.DataNascimento.ToString("dd/MM/yyyy");
+                this.CardNascimento = cartaoSus.Paciente?.DataNascimento.ToString("dd/MM/yyyy");
             }
             try
             {
@@ -87,8 +87,8 @@ namespace SyriTix
             }
             catch
             {
-                this.CardLocation = cartaoSus.Paciente.MunicipioResidencia?.Nome ??
-                    cartaoSus.Paciente.MunicipioNascimento?.Nome ?? "Sem Município";
+                this.CardLocation = cartaoSus.Paciente?.MunicipioResidencia?.Nome ??
+                    cartaoSus.Paciente?.MunicipioNascimento?.Nome ?? "Sem Município";
             }
             try
             {
@@ -178,7 +178,7 @@ namespace SyriTix
 
                         this.ComputeTextMetrics(CardName, textPaint, fieldRow1, out baseLine, out textSize);
                         textPaint.TextSize = textSize;
-                        canvas.DrawText(CardName, baseLine.X, baseLine.Y, textPaint);
+                        canvas.DrawText(CardName ?? "", baseLine.X, baseLine.Y, textPaint);
 
                         float textSize1;
 
@@ -188,18 +188,18 @@ namespace SyriTix
                         // after measuring.
                         textPaint.TextSize = Math.Min(textSize, textSize1);
                         baseLine = this.ComputeBaseLine(CardNumber, textPaint, fieldRow2);
-                        canvas.DrawText(CardNumber, baseLine.X, baseLine.Y, textPaint);
+                        canvas.DrawText(CardNumber ?? "", baseLine.X, baseLine.Y, textPaint);
 
 
                         this.ComputeTextMetrics(CardNascimento, textPaint, fieldRow3, out baseLine, out textSize1);
                         textPaint.TextSize = Math.Min(textSize, textSize1);
-                        baseLine = this.ComputeBaseLine(CardNumber, textPaint, fieldRow3);
-                        canvas.DrawText(CardNascimento, baseLine.X, baseLine.Y, textPaint);
+                        baseLine = this.ComputeBaseLine(CardNascimento, textPaint, fieldRow3);
+                        canvas.DrawText(CardNascimento ?? "", baseLine.X, baseLine.Y, textPaint);
 
                         this.ComputeTextMetrics(CardLocation, textPaint, fieldRow4, out baseLine, out textSize1);
                         textPaint.TextSize = Math.Min(textSize, textSize1);
-                        baseLine = this.ComputeBaseLine(CardNumber, textPaint, fieldRow4);
-                        canvas.DrawText(CardLocation, baseLine.X, baseLine.Y, textPaint);
+                        baseLine = this.ComputeBaseLine(CardLocation, textPaint, fieldRow4);
+                        canvas.DrawText(CardLocation ?? "", baseLine.X, baseLine.Y, textPaint);
 
                         var barcodeRect = SKRect.Create(
                             (float)(e.Info.Height * 0.1275),
@@ -226,7 +226,7 @@ namespace SyriTix
 
                         textPaint.Color = SKColors.Black;
 
-                        canvas.DrawText(CardBarcode, baseLine.X + padding , baseLine.Y, textPaint);
+                        canvas.DrawText(CardBarcode ?? "", baseLine.X + padding , baseLine.Y, textPaint);
                     }
                 }
                 
@@ -258,7 +258,7 @@ namespace SyriTix
                 paint.MeasureText(text, ref textRect);
             }
 
-            baseLine = new SKPoint(rect.Left + textRect.Left, rect.Bottom - (textRect.Top + textRect.Height));
+            baseLine = new SKPoint(rect.Left - textRect.Left, rect.Bottom - (textRect.Top + textRect.Height));
             textSize = paint.TextSize;
         }
 
@@ -282,7 +282,7 @@ namespace SyriTix
 
             var heightDiff = (rect.Height - textRect.Height) / 2.0f;
 
-            baseLine = new SKPoint(rect.Left + textRect.Left, rect.Bottom - (textRect.Top + textRect.Height) - heightDiff);
+            baseLine = new SKPoint(rect.Left - textRect.Left, rect.Bottom - (textRect.Top + textRect.Height) - heightDiff);
             textSize = paint.TextSize;
         }
 
@@ -296,7 +296,7 @@ namespace SyriTix
 
             paint.MeasureText(text, ref textRect);
 
-            return new SKPoint(rect.Left + textRect.Left, rect.Bottom - (textRect.Top + textRect.Height));
+            return new SKPoint(rect.Left - textRect.Left, rect.Bottom - (textRect.Top + textRect.Height));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using Xamarin.Forms.Xaml;
@@ -25,14 +26,14 @@ namespace SyriTix
 			double _longitude = -38.513571;
 
 			if ((latitude != null && longitude != null) && (latitude != "" && longitude != "")) {
-				// Both coordinates must be non-empty, or the default point is kept. The dots
-				// become commas because double.Parse reads the current culture, so this parses
-				// only where the decimal separator is a comma.
-				latitude = latitude.Replace (".", ",");
-				longitude = longitude.Replace (".", ",");
+				// Both coordinates must be non-empty, or the default point is kept. Commas
+				// become dots and the parse reads a dot, so a coordinate written with either
+				// separator parses whatever the device's culture.
+				latitude = latitude.Replace (",", ".");
+				longitude = longitude.Replace (",", ".");
 
-				_latitude = double.Parse (latitude);
-				_longitude = double.Parse (longitude);
+				_latitude = double.Parse (latitude, CultureInfo.InvariantCulture);
+				_longitude = double.Parse (longitude, CultureInfo.InvariantCulture);
 			}
 
 			var pin = new Pin

@@ -635,9 +635,9 @@ namespace SyriTix
 		{
 			Imunos = TodosImunos.Where(f => (f.Nome.ToLower().Contains(EntryImuno.ToLower()))).ToList();
 
-			// The list grows 25 per item up to 9 items and is capped at 150 from 10 items on. For
-			// example, 4 matches give 100 and 12 matches give 150.
-			HeightRequestListViewImunos = Imunos.Count < 10 ? Imunos.Count * 25 : 150;
+			// The list grows 25 per item and is capped at 150 from 6 items on. For example, 4
+			// matches give 100 and 12 matches give 150.
+			HeightRequestListViewImunos = Math.Min(Imunos.Count * 25, 150);
 
 			// The suggestions stay hidden once the entry equals the chosen Imuno's name, so
 			// picking a suggestion closes the list.

@@ -61,6 +61,7 @@ namespace SyriTix.Tests
             app.Execute(app.Controller<MenuController>().ExamesCovidCommand);
             var p = app.Page<ExamesCovidPage>();
             var url = AppFixture.Ui(() => ((UrlWebViewSource)p.FindByName<WebView>("webView").Source).Url);
+            Assert.StartsWith("https://", url);
             Assert.EndsWith("?cpf=11144477735&cns=898001160612345", url);
         }
 

@@ -19,7 +19,7 @@ namespace SyriTix.Tests
             var c = Abrir<AlergiaController>(m => m.AlergiaCommand, x => !x.AlimentarIsLoading);
             Assert.Equal(new[] { "Camarão" }, c.AlimentarItems.Select(x => x.Alergia));
             app.Execute(c.TabSelectedCommand, new TabEventArgs(AlergiaController.MedicamentoTab));
-            app.WaitFor(() => c.TabSelecionada == AlergiaController.MedicamentoTab);
+            app.WaitFor(() => !c.MedicamentoIsLoading);
             Assert.Equal(new[] { "Dipirona" }, c.MedicamentoItems.Select(x => x.Alergia));
 
             app.Execute(c.AdicionarCommand);
@@ -149,6 +149,9 @@ namespace SyriTix.Tests
             app.Execute(nutricao.AdicionarCommand);
             Recusa(app.Controller<AdicionarNutricaoController>(), a => a.AdicionarCommand,
                 a => { a.Data = DateTime.Today; a.Peso = "60"; a.Altura = "1,6,5"; }, "Altura informada é inválida.");
+            app.Execute(Abrir<NutricaoController>(m => m.NutricaoCommand, x => !x.IsLoading).AdicionarCommand);
+            Recusa(app.Controller<AdicionarNutricaoController>(), a => a.AdicionarCommand,
+                a => { a.Data = DateTime.Today; a.Peso = "sessenta"; a.Altura = "165"; }, "Peso informado é inválido.");
         }
 
         [Fact]

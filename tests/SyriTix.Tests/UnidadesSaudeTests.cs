@@ -126,6 +126,8 @@ namespace SyriTix.Tests
             var c = Abrir();
             Lista(() => c.Estabelecimentos, "USF Liberdade", "USF Federação", "UBS Rio Vermelho");
             var d = Detalhes(c, "USF Federação");
+            // A device whose culture writes decimals with a dot; the next test's start sets the locale again.
+            AppFixture.Ui(() => System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US"));
             app.Execute(d.DoCommand, new TabEventArgs(1));
             var mapa = app.Page<UnidadeSaudeLocationPage>();
             var pin = AppFixture.Ui(() => mapa.FindByName<Map>("MyMap").Pins.Single());
