@@ -21,7 +21,7 @@ namespace SyriTix
         {
         }
 
-        internal static async Task bft(Func<Task> task)
+        internal static async Task IgnorarErros(Func<Task> task)
         {
             try
             {
@@ -93,72 +93,72 @@ namespace SyriTix
         {
             if (UsuarioLogado() != null)
             {
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetAtendimentos(null, null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetSaudeBucal(null, null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetVacinas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetCalendarioVacinas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarReceitasMedicamentos(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarMedicamentosRecebidos(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarExames(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarGlicoses();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarAlergias(null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarPressao();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarNutricoes();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarPerguntas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarContatosEmergencia();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await RetornarFoto();
                 });
