@@ -44,11 +44,11 @@ namespace SyriTix
 
 
                 if (resposta == null)
-                    throw new BusinessException(-1);
+                    throw new BusinessException(BusinessException.CartaoSUSSenhaInvalidos);
 
                 if (resposta.Paciente == null || resposta.CartoesSUS == null)
                 {
-                    throw new BusinessException(-10);
+                    throw new BusinessException(BusinessException.UsuarioSemCadastro);
                 }
 
                 if(await Access.Current.UsuarioPermissaoAppCidadao(resposta.Paciente.Codigo))
