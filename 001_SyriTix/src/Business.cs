@@ -1020,9 +1020,9 @@ namespace SyriTix
         {
             try
             {
-                PressaoCidadaoAppMobile[] Glicose = await CachedAccess.Current.ListarPressaoCidadaAppMobileo(UsuarioLogado().Paciente.Codigo);
+                PressaoCidadaoAppMobile[] pressoes = await CachedAccess.Current.ListarPressaoCidadaAppMobileo(UsuarioLogado().Paciente.Codigo);
 
-                return Glicose.Select(x => new BusinessPressao()
+                return pressoes.Select(x => new BusinessPressao()
                 {
                     CodigoCidadao = x.CodigoCidadao,
                     Data = x.Data,

@@ -21,15 +21,15 @@ namespace SyriTix
 					return null;
 				}
 
-				var _formattedName = new FormattedString();
+				var retorno = new FormattedString();
 
 				// D2 pads the day, so 5 becomes "05". The newlines stack day, month and year.
-				_formattedName.Spans.Add(new Span { FontSize = 26, Text = Data.Value.Day.ToString("D2") + "\n", FontAttributes = FontAttributes.Bold });
+				retorno.Spans.Add(new Span { FontSize = 26, Text = Data.Value.Day.ToString("D2") + "\n", FontAttributes = FontAttributes.Bold });
 				// The month name must have at least three characters, or Substring throws.
-				_formattedName.Spans.Add(new Span { FontSize = 16, Text = Data.Value.Month.GetMes().ToUpperInvariant().Substring(0, 3) + "\n", FontAttributes = FontAttributes.Bold });
-				_formattedName.Spans.Add(new Span { FontSize = 14, Text = Data.Value.Year.ToString(), FontAttributes = FontAttributes.Bold });
+				retorno.Spans.Add(new Span { FontSize = 16, Text = Data.Value.Month.GetMes().ToUpperInvariant().Substring(0, 3) + "\n", FontAttributes = FontAttributes.Bold });
+				retorno.Spans.Add(new Span { FontSize = 14, Text = Data.Value.Year.ToString(), FontAttributes = FontAttributes.Bold });
 
-				return _formattedName;
+				return retorno;
 			}
 		}
 
