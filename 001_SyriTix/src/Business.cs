@@ -21,7 +21,7 @@ namespace SyriTix
         {
         }
 
-        internal static async Task bft(Func<Task> task)
+        internal static async Task IgnorarErros(Func<Task> task)
         {
             try
             {
@@ -44,11 +44,11 @@ namespace SyriTix
 
 
                 if (resposta == null)
-                    throw new BusinessException(-1);
+                    throw new BusinessException(BusinessException.CartaoSUSSenhaInvalidos);
 
                 if (resposta.Paciente == null || resposta.CartoesSUS == null)
                 {
-                    throw new BusinessException(-10);
+                    throw new BusinessException(BusinessException.UsuarioSemCadastro);
                 }
 
                 if(await Access.Current.UsuarioPermissaoAppCidadao(resposta.Paciente.Codigo))
@@ -93,72 +93,72 @@ namespace SyriTix
         {
             if (UsuarioLogado() != null)
             {
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetAtendimentos(null, null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetSaudeBucal(null, null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetVacinas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await GetCalendarioVacinas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarReceitasMedicamentos(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarMedicamentosRecebidos(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarExames(null, null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarGlicoses();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarAlergias(null);
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarPressao();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarNutricoes();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarPerguntas();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await ListarContatosEmergencia();
                 });
 
-                await bft(async () =>
+                await IgnorarErros(async () =>
                 {
                     await RetornarFoto();
                 });
@@ -1020,9 +1020,9 @@ namespace SyriTix
         {
             try
             {
-                PressaoCidadaoAppMobile[] Glicose = await CachedAccess.Current.ListarPressaoCidadaAppMobileo(UsuarioLogado().Paciente.Codigo);
+                PressaoCidadaoAppMobile[] pressoes = await CachedAccess.Current.ListarPressaoCidadaAppMobileo(UsuarioLogado().Paciente.Codigo);
 
-                return Glicose.Select(x => new BusinessPressao()
+                return pressoes.Select(x => new BusinessPressao()
                 {
                     CodigoCidadao = x.CodigoCidadao,
                     Data = x.Data,
