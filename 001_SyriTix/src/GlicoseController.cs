@@ -120,7 +120,7 @@ namespace SyriTix
 
                     var time = _Items.Select((x, i) =>
                     {
-                        return Tuple.Create(air(x.Data, x.Horario), i);
+                        return Tuple.Create(LerDataHora(x.Data, x.Horario), i);
                     })
                         .OrderByDescending(x => x.Item1)
                         .ToList();
@@ -179,7 +179,7 @@ namespace SyriTix
         void UpdateChart()
         {
             IsChartVisible = Items.Count >= 3;
-            Chart = Items.Select(x => new DateTimeValue { Date = air(x.Data, x.Horario), Value = Math.Round(x.Resultado) })
+            Chart = Items.Select(x => new DateTimeValue { Date = LerDataHora(x.Data, x.Horario), Value = Math.Round(x.Resultado) })
                          .ToList();
         }
 
@@ -188,7 +188,7 @@ namespace SyriTix
         /// Throws FormatException on a malformed date, and IndexOutOfRangeException when the time
         /// has no colon part.
         /// </summary>
-        internal static DateTime air(string data, string horario)
+        internal static DateTime LerDataHora(string data, string horario)
         {
             if (horario == null)
                 return DateTime.ParseExact(data, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
