@@ -552,7 +552,7 @@ namespace SyriTix
 				// shorter than 2 characters. A null EntryImuno would throw on Length.
 				if (EntryImuno == "" || EntryImuno == string.Empty || EntryImuno == " " || EntryImuno.Length < 2)
 				{
-					// Clearing the entry also runs CarregarBuscaBairro through the EntryImuno
+					// Clearing the entry also runs CarregarBuscaImuno through the EntryImuno
 					// setter, which hides the suggestion list.
 					EntryImuno = string.Empty;
 					await DisplayMessage("Atenção", "Digite pelo menos 2 caracteres da vacina para pesquisar");
@@ -629,9 +629,9 @@ namespace SyriTix
 
 		#endregion
 
-		#region Busca de Imuno por bairro
+		#region Busca de Imuno por nome
 
-		void CarregarBuscaBairro()
+		void CarregarBuscaImuno()
 		{
 			Imunos = TodosImunos.Where(f => (f.Nome.ToLower().Contains(EntryImuno.ToLower()))).ToList();
 
@@ -852,7 +852,7 @@ namespace SyriTix
 				{
 					_EntryImuno = value;
 					FirePropertyChanged("EntryImuno");
-					CarregarBuscaBairro();
+					CarregarBuscaImuno();
 				}
 			}
 		}
