@@ -22,7 +22,7 @@ namespace SyriTix
 			};
 
 			if (!string.IsNullOrWhiteSpace (Pergunta.Descricao)) {
-				container.Children.Add (new Label () { FontSize = Parente != null ? 16 : 18, TextColor = PerguntaController.TextColor, Text = Pergunta.Descricao });
+				container.Children.Add (new Label () { FontSize = Parente != null ? FontSizeLevel1 : FontSizeLevel0, TextColor = PerguntaController.TextColor, Text = Pergunta.Descricao });
 			}
 
 			foreach (var item in Pergunta.Opcoes) {
@@ -66,7 +66,7 @@ namespace SyriTix
 
 			topo.Children.Add (img);
 			topo.Children.Add(new Label() {
-				FontSize = 14,
+				FontSize = FontSizeLevel2,
 				TextColor = TextColor,
 				Text = resposta.Descricao
 			});

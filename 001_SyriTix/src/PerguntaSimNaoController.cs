@@ -29,7 +29,7 @@ namespace SyriTix
 			container.Children.Add (containerPrincipal);
 
 			containerPrincipal.Children.Add (new Label () { 
-				FontSize = Parente != null ? 16 : 18, 
+				FontSize = Parente != null ? FontSizeLevel1 : FontSizeLevel0, 
 				TextColor = PerguntaController.TextColor, 
 				HorizontalOptions = LayoutOptions.StartAndExpand,
 				Text = Pergunta.Descricao 

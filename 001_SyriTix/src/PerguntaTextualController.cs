@@ -22,7 +22,7 @@ namespace SyriTix
 
 			// A blank description leaves out the label instead of showing an empty one.
 			if (!string.IsNullOrWhiteSpace (Pergunta.Descricao)) {
-				container.Children.Add (new Label () { FontSize = Parente != null ? 16 : 18, TextColor = PerguntaController.TextColor, Text = Pergunta.Descricao });
+				container.Children.Add (new Label () { FontSize = Parente != null ? FontSizeLevel1 : FontSizeLevel0, TextColor = PerguntaController.TextColor, Text = Pergunta.Descricao });
 			}
 
 			var entry = new VEntry () {
