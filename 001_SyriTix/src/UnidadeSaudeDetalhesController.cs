@@ -17,13 +17,13 @@ namespace SyriTix
     public class UnidadeSaudeDetalhesController : Controller
     {
         BusinessEstabelecimento estabelecimento;
-        ImageSource _FavoritoIcone = (ImageSource)"Add_favorito.png";
+        ImageSource _FavoritoIcone = "Add_favorito.png";
         string _FavoritoLabel = "Remover dos Favoritos";
         string _Endereco0 = string.Empty;
         string _Endereco1 = string.Empty;
         string _Endereco2 = string.Empty;
         string _CEP = string.Empty;
-        string _NomeUnidade = $"Detalhes";
+        string _NomeUnidade = "Detalhes";
         string _HorarioAtendimento = string.Empty;
 
         List<UnidadeSaudeServico> _Servicos = new List<UnidadeSaudeServico>();
@@ -124,12 +124,10 @@ namespace SyriTix
 
         async Task Ligar()
         {
-            string telefone = this.Telefone;
-
             // Keeps only digits so the tel: URI has no spaces, dashes or brackets; for example
             // "(61) 3333-4444" dials 6133334444. A null phone or one with no digits shows the
             // error instead.
-            var chars = telefone?.Cast<char>().Where(c => char.IsDigit(c)).ToArray();
+            var chars = Telefone?.Where(c => char.IsDigit(c)).ToArray();
 
             if ((chars == null) || (chars.Length == 0))
             {
@@ -147,12 +145,12 @@ namespace SyriTix
         {
             if (!favorito)
             {
-                FavoritoIcone = (ImageSource)"Add_favorito_inactive.png";
+                FavoritoIcone = "Add_favorito_inactive.png";
                 FavoritoLabel = "Adicionar aos Favoritos";
             }
             else
             {
-                FavoritoIcone = (ImageSource)"Add_favorito.png";
+                FavoritoIcone = "Add_favorito.png";
                 FavoritoLabel = "Remover dos Favoritos";
             }
         }
@@ -285,7 +283,7 @@ namespace SyriTix
         {
             // The title falls back to the placeholder each time the page appears, until the loaded
             // name replaces it.
-            NomeUnidade = $"Detalhes";
+            NomeUnidade = "Detalhes";
 
             return Protected(async () =>
             {
