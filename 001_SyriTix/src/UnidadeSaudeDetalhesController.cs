@@ -298,20 +298,20 @@ namespace SyriTix
 
                 try
                 {
-                    var e = await Business.Current.GetDetalhesUnidadeSaude(estabelecimento.Cnes);
+                    var detalhes = await Business.Current.GetDetalhesUnidadeSaude(estabelecimento.Cnes);
 
                     // Distance is worked out here only when the list did not supply one, and only
                     // when both the facility and the device have a position. If GetLocation
                     // returns null the distance stays unset.
                     if (estabelecimento.NumDistancia == null)
                     {
-                        if (e.Latitude != null && e.Longitude != null)
+                        if (detalhes.Latitude != null && detalhes.Longitude != null)
                         {
                             var loc = await GeoLocation.GetLocation();
 
                             if (loc != null)
                             {
-                                estabelecimento.NumDistancia = (float)new Position(loc.Latitude, loc.Longitude).GetDistance(new Position((double)e.Latitude, (double)e.Longitude));
+                                estabelecimento.NumDistancia = (float)new Position(loc.Latitude, loc.Longitude).GetDistance(new Position((double)detalhes.Latitude, (double)detalhes.Longitude));
                                 // Distancia and PossuiDistancia read from estabelecimento, so the
                                 // change has to be announced by hand.
                                 FirePropertyChanged(nameof(PossuiDistancia));
@@ -321,22 +321,22 @@ namespace SyriTix
 
                     }
 
-                    estabelecimento.Latitude = (double?)e.Latitude;
-                    estabelecimento.Longitude = (double?)e.Longitude;
-                    this.Telefone = e.Telefone;
-                    Endereco0 = e.Logradouro + " - " + e.Bairro;
-                    Endereco1 = e.Municipio ?? "";
-                    Endereco2 = e.CEP;
+                    estabelecimento.Latitude = (double?)detalhes.Latitude;
+                    estabelecimento.Longitude = (double?)detalhes.Longitude;
+                    this.Telefone = detalhes.Telefone;
+                    Endereco0 = detalhes.Logradouro + " - " + detalhes.Bairro;
+                    Endereco1 = detalhes.Municipio ?? "";
+                    Endereco2 = detalhes.CEP;
 
-                    Latitude = (double?)e.Latitude;
-                    Longitude = (double?)e.Longitude;
+                    Latitude = (double?)detalhes.Latitude;
+                    Longitude = (double?)detalhes.Longitude;
 
-                    NomeUnidade = e.NomeUnidade;
-                    HorarioAtendimento = e.HorarioAtendimento;
+                    NomeUnidade = detalhes.NomeUnidade;
+                    HorarioAtendimento = detalhes.HorarioAtendimento;
 
                     // Each service gets 25 side margins; only the last also gets a 25 bottom
                     // margin to pad the end of the list.
-                    var servicosUnidade = e.Servicos.Select(x => new UnidadeSaudeServico { Nome = x, Margin = new Thickness(25, 0, 25, 0) }).ToList();
+                    var servicosUnidade = detalhes.Servicos.Select(x => new UnidadeSaudeServico { Nome = x, Margin = new Thickness(25, 0, 25, 0) }).ToList();
 
                     // With no services the previous list is kept, so an empty result never clears
                     // it.
