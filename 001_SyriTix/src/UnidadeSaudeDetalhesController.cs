@@ -17,13 +17,13 @@ namespace SyriTix
     public class UnidadeSaudeDetalhesController : Controller
     {
         BusinessEstabelecimento estabelecimento;
-        ImageSource _FavoritoIcone = (ImageSource)"Add_favorito.png";
+        ImageSource _FavoritoIcone = "Add_favorito.png";
         string _FavoritoLabel = "Remover dos Favoritos";
         string _Endereco0 = string.Empty;
         string _Endereco1 = string.Empty;
         string _Endereco2 = string.Empty;
         string _CEP = string.Empty;
-        string _NomeUnidade = $"Detalhes";
+        string _NomeUnidade = "Detalhes";
         string _HorarioAtendimento = string.Empty;
 
         List<UnidadeSaudeServico> _Servicos = new List<UnidadeSaudeServico>();
@@ -124,12 +124,10 @@ namespace SyriTix
 
         async Task Ligar()
         {
-            string telefone = this.Telefone;
-
             // Keeps only digits so the tel: URI has no spaces, dashes or brackets; for example
             // "(61) 3333-4444" dials 6133334444. A null phone or one with no digits shows the
             // error instead.
-            var chars = telefone?.Cast<char>().Where(c => char.IsDigit(c)).ToArray();
+            var chars = Telefone?.Where(c => char.IsDigit(c)).ToArray();
 
             if ((chars == null) || (chars.Length == 0))
             {
@@ -147,12 +145,12 @@ namespace SyriTix
         {
             if (!favorito)
             {
-                FavoritoIcone = (ImageSource)"Add_favorito_inactive.png";
+                FavoritoIcone = "Add_favorito_inactive.png";
                 FavoritoLabel = "Adicionar aos Favoritos";
             }
             else
             {
-                FavoritoIcone = (ImageSource)"Add_favorito.png";
+                FavoritoIcone = "Add_favorito.png";
                 FavoritoLabel = "Remover dos Favoritos";
             }
         }
@@ -285,7 +283,7 @@ namespace SyriTix
         {
             // The title falls back to the placeholder each time the page appears, until the loaded
             // name replaces it.
-            NomeUnidade = $"Detalhes";
+            NomeUnidade = "Detalhes";
 
             return Protected(async () =>
             {
@@ -300,20 +298,20 @@ namespace SyriTix
 
                 try
                 {
-                    var e = await Business.Current.GetDetalhesUnidadeSaude(estabelecimento.Cnes);
+                    var detalhes = await Business.Current.GetDetalhesUnidadeSaude(estabelecimento.Cnes);
 
                     // Distance is worked out here only when the list did not supply one, and only
                     // when both the facility and the device have a position. If GetLocation
                     // returns null the distance stays unset.
                     if (estabelecimento.NumDistancia == null)
                     {
-                        if (e.Latitude != null && e.Longitude != null)
+                        if (detalhes.Latitude != null && detalhes.Longitude != null)
                         {
                             var loc = await GeoLocation.GetLocation();
 
                             if (loc != null)
                             {
-                                estabelecimento.NumDistancia = (float)new Position(loc.Latitude, loc.Longitude).GetDistance(new Position((double)e.Latitude, (double)e.Longitude));
+                                estabelecimento.NumDistancia = (float)new Position(loc.Latitude, loc.Longitude).GetDistance(new Position((double)detalhes.Latitude, (double)detalhes.Longitude));
                                 // Distancia and PossuiDistancia read from estabelecimento, so the
                                 // change has to be announced by hand.
                                 FirePropertyChanged(nameof(PossuiDistancia));
@@ -323,22 +321,22 @@ namespace SyriTix
 
                     }
 
-                    estabelecimento.Latitude = (double?)e.Latitude;
-                    estabelecimento.Longitude = (double?)e.Longitude;
-                    this.Telefone = e.Telefone;
-                    Endereco0 = e.Logradouro + " - " + e.Bairro;
-                    Endereco1 = e.Municipio ?? "";
-                    Endereco2 = e.CEP;
+                    estabelecimento.Latitude = (double?)detalhes.Latitude;
+                    estabelecimento.Longitude = (double?)detalhes.Longitude;
+                    this.Telefone = detalhes.Telefone;
+                    Endereco0 = detalhes.Logradouro + " - " + detalhes.Bairro;
+                    Endereco1 = detalhes.Municipio ?? "";
+                    Endereco2 = detalhes.CEP;
 
-                    Latitude = (double?)e.Latitude;
-                    Longitude = (double?)e.Longitude;
+                    Latitude = (double?)detalhes.Latitude;
+                    Longitude = (double?)detalhes.Longitude;
 
-                    NomeUnidade = e.NomeUnidade;
-                    HorarioAtendimento = e.HorarioAtendimento;
+                    NomeUnidade = detalhes.NomeUnidade;
+                    HorarioAtendimento = detalhes.HorarioAtendimento;
 
                     // Each service gets 25 side margins; only the last also gets a 25 bottom
                     // margin to pad the end of the list.
-                    var servicosUnidade = e.Servicos.Select(x => new UnidadeSaudeServico { Nome = x, Margin = new Thickness(25, 0, 25, 0) }).ToList();
+                    var servicosUnidade = detalhes.Servicos.Select(x => new UnidadeSaudeServico { Nome = x, Margin = new Thickness(25, 0, 25, 0) }).ToList();
 
                     // With no services the previous list is kept, so an empty result never clears
                     // it.
