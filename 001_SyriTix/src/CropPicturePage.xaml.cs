@@ -184,7 +184,7 @@ namespace SyriTix
 
 		public Func<byte[], Rectangle, Task> Action { get; set; }
 
-		async void Handle_Clicked(object sender, EventArgs e)
+		async void Save_Clicked(object sender, EventArgs e)
 		{
 			// Maps the square frame (0..ScreenWidth) back into source pixels. Example: image 1000
 			// px shown 400 wide at X = -100 in a 200 frame gives X = 250 and Width = 500.

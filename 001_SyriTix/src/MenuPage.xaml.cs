@@ -14,7 +14,7 @@ namespace SyriTix
 			Controller = new MenuController(this);
 		}
 
-		void Handle_Appearing(object sender, EventArgs e)
+		void MenuPage_Appearing(object sender, EventArgs e)
 		{
 		}
 
