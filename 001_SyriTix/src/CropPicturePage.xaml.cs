@@ -144,30 +144,29 @@ namespace SyriTix
 			CurrentScale += scale - 1;
 			CurrentScale = Math.Max (0.001, CurrentScale);
 
-			// Despite their names, newTop/newBottom carry X and newLeft/newRight carry Y; each
-			// edge is scaled about the pinch point.
-			double newTop = CurrentX, newLeft = CurrentY;
-			double newBottom = newTop + CurrentWidth, newRight = newLeft + CurrentHeight;
+			// Each edge is scaled about the pinch point.
+			double newLeft = CurrentX, newTop = CurrentY;
+			double newRight = newLeft + CurrentWidth, newBottom = newTop + CurrentHeight;
 
-			newTop -= xCenter;
-			newLeft -= yCenter;
-			newBottom -= xCenter;
-			newRight -= yCenter;
+			newLeft -= xCenter;
+			newTop -= yCenter;
+			newRight -= xCenter;
+			newBottom -= yCenter;
 
-			newTop *= CurrentScale;
 			newLeft *= CurrentScale;
-			newBottom *= CurrentScale;
+			newTop *= CurrentScale;
 			newRight *= CurrentScale;
+			newBottom *= CurrentScale;
 
-			newTop += xCenter;
-			newLeft += yCenter;
-			newBottom += xCenter;
-			newRight += yCenter;
+			newLeft += xCenter;
+			newTop += yCenter;
+			newRight += xCenter;
+			newBottom += yCenter;
 
-			LastX = newTop;
-			LastY = newLeft;
-			LastWidth = newBottom - newTop;
-			LastHeight = newRight - newLeft;
+			LastX = newLeft;
+			LastY = newTop;
+			LastWidth = newRight - newLeft;
+			LastHeight = newBottom - newTop;
 
 			// Zooming out never goes below the initial fitted size, though the position is not
 			// reset with it.
