@@ -106,9 +106,9 @@ namespace SyriTix
         /// </summary>
         Rectangle GetImageRectangle(RelativeLayout r, View v)
         {
-            // Equals ImageRefHeight / ImageRefWidth (1441 / 930). For a 360-wide image, h is about
+            // The artwork's height over its width (1441 / 930). For a 360-wide image, h is about
             // 557.8.
-            var h = v.Width * 1.549462365591398; //SusCardPage.ImageRefHeight / SusCardPage.ImageRefWidth;
+            var h = v.Width * (ImageRefHeight / ImageRefWidth);
             var y = (r.Height - h) / 2.0;
 
             return new Rectangle(v.X, y, v.Width, h);
