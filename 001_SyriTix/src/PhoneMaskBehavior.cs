@@ -39,7 +39,7 @@ namespace SyriTix
 				return;
 			}
 
-			var onlyDigits = new string (t.Cast<char> ().Where (c => char.IsDigit (c)).ToArray ());
+			var onlyDigits = new string (t.Where (c => char.IsDigit (c)).ToArray ());
 			// Eleven or more digits use a 5-digit prefix; extra digits past 11 are ignored.
 			if (onlyDigits.Length >= 11)
 			{

@@ -94,7 +94,7 @@ namespace SyriTix
             {
                 // Keeps only digits and wraps them in asterisks, the start and stop characters
                 // drawn by the barcode font.
-                this.CardBarcode = "*" + new string(cartaoSus.Numero.OfType<char>().Where(x => char.IsDigit(x)).ToArray()) + "*";
+                this.CardBarcode = "*" + new string(cartaoSus.Numero.Where(x => char.IsDigit(x)).ToArray()) + "*";
             }
             catch { }
 
