@@ -94,7 +94,7 @@ namespace SyriTix
             {
                 // Keeps only digits and wraps them in asterisks, the start and stop characters
                 // drawn by the barcode font.
-                this.CardBarcode = "*" + new string(cartaoSus.Numero.OfType<char>().Where(x => char.IsDigit(x)).ToArray()) + "*";
+                this.CardBarcode = "*" + new string(cartaoSus.Numero.Where(x => char.IsDigit(x)).ToArray()) + "*";
             }
             catch { }
 
@@ -106,9 +106,9 @@ namespace SyriTix
         /// </summary>
         Rectangle GetImageRectangle(RelativeLayout r, View v)
         {
-            // Equals ImageRefHeight / ImageRefWidth (1441 / 930). For a 360-wide image, h is about
+            // The artwork's height over its width (1441 / 930). For a 360-wide image, h is about
             // 557.8.
-            var h = v.Width * 1.549462365591398; //SusCardPage.ImageRefHeight / SusCardPage.ImageRefWidth;
+            var h = v.Width * (ImageRefHeight / ImageRefWidth);
             var y = (r.Height - h) / 2.0;
 
             return new Rectangle(v.X, y, v.Width, h);
