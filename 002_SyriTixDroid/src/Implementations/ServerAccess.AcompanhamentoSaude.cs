@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using AutoMapper;
 using SyriTix.Server;
+using WS = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
 using CID = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.CID;
 using CicloGestacional = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.CicloGestacional;
 using Cidadao = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.Cidadao;
@@ -20,7 +21,7 @@ namespace SyriTix.Droid.Implementations
             // each pick out only their own result.
             var msgId = new object();
             var source = new TaskCompletionSource<object>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.RemoverPressaoCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.RemoverPressaoCidadaoAppMobileCompletedEventHandler handler = null;
             web.RemoverPressaoCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 // The completed event fires on every subscriber for every call of this operation,
@@ -65,7 +66,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<NutricaoCidadaoAppMobile>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.AdicionarNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.AdicionarNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
             web.AdicionarNutricaoCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -98,7 +99,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<object>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.RemoverNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.RemoverNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
             web.RemoverNutricaoCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -130,7 +131,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<long>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.AdicionarContatoEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.AdicionarContatoEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
             web.AdicionarContatoEmergenciaCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 // Only the event carrying this call's token is handled, so two contacts added at
@@ -158,7 +159,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<object>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.RemoverContatoEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.RemoverContatoEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
             web.RemoverContatoEmergenciaCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -190,7 +191,7 @@ namespace SyriTix.Droid.Implementations
             // completion on the UI thread.
             var msgId = new object();
             var source = new TaskCompletionSource<GlicoseCidadaoAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarGlicosesCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.ListarGlicosesCidadaoAppMobileCompletedEventHandler handler = null;
             web.ListarGlicosesCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -222,7 +223,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<AlergiaCidadaoAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarAlergiasCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.ListarAlergiasCidadaoAppMobileCompletedEventHandler handler = null;
             web.ListarAlergiasCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -252,7 +253,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<PressaoCidadaoAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarPressaoCidadaAppMobileoCompletedEventHandler handler = null;
+            WS.ListarPressaoCidadaAppMobileoCompletedEventHandler handler = null;
             web.ListarPressaoCidadaAppMobileoCompleted += handler = (sender, e) =>
             {
                 // The token check matters most for lists, since several screens may request the
@@ -283,7 +284,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<NutricaoCidadaoAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.ListarNutricaoCidadaoAppMobileCompletedEventHandler handler = null;
             web.ListarNutricaoCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -312,7 +313,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<ContatoEmergenciaCidadaoAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarContatosEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
+            WS.ListarContatosEmergenciaCidadaoAppMobileCompletedEventHandler handler = null;
             web.ListarContatosEmergenciaCidadaoAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
@@ -342,7 +343,7 @@ namespace SyriTix.Droid.Implementations
         {
             var msgId = new object();
             var source = new TaskCompletionSource<PerguntaAppMobile[]>();
-            SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarPerguntasCondicaoSaudeAppMobileCompletedEventHandler handler = null;
+            WS.ListarPerguntasCondicaoSaudeAppMobileCompletedEventHandler handler = null;
             web.ListarPerguntasCondicaoSaudeAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)

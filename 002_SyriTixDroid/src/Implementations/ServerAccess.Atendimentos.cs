@@ -3,6 +3,7 @@ using AutoMapper;
 using SyriTix.Server;
 using SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
 using System.Linq;
+using WS = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
 using RetornoAppVida = SyriTix.Server.RetornoAppVida;
 using AtendimentoAppMobile = SyriTix.Server.AtendimentoAppMobile;
 using DetalhesAtendimentoAppMobile = SyriTix.Server.DetalhesAtendimentoAppMobile;
@@ -346,16 +347,16 @@ namespace SyriTix.Droid.Implementations
         /// and the web reference's proxy. The mapping goes by name, so numeric values that differ
         /// between them do not matter.
         /// </summary>
-        private br.gov.ba.ixravan.saude.homologacao.webservicevida.www.EnumCategoriaAlergiaAppMobile TransformarEnum(EnumCategoriaAlergiaAppMobile categoriaAlergia)
+        private WS.EnumCategoriaAlergiaAppMobile TransformarEnum(EnumCategoriaAlergiaAppMobile categoriaAlergia)
         {
             switch (categoriaAlergia)
             {
                 case EnumCategoriaAlergiaAppMobile.Alimentar:
-                    return br.gov.ba.ixravan.saude.homologacao.webservicevida.www.EnumCategoriaAlergiaAppMobile.Alimentar;
+                    return WS.EnumCategoriaAlergiaAppMobile.Alimentar;
                 case EnumCategoriaAlergiaAppMobile.Medicamento:
-                    return br.gov.ba.ixravan.saude.homologacao.webservicevida.www.EnumCategoriaAlergiaAppMobile.Medicamento;
+                    return WS.EnumCategoriaAlergiaAppMobile.Medicamento;
                 case EnumCategoriaAlergiaAppMobile.Outros:
-                    return br.gov.ba.ixravan.saude.homologacao.webservicevida.www.EnumCategoriaAlergiaAppMobile.Outros;
+                    return WS.EnumCategoriaAlergiaAppMobile.Outros;
                 // Any value without an explicit case, such as a cast integer, is rejected instead
                 // of being sent. A member added to the app enum needs a case here as well.
                 default:

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Xml.Serialization;
+using WS = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
 
 namespace SyriTix.Droid.Implementations
 {
@@ -14,7 +15,7 @@ namespace SyriTix.Droid.Implementations
         /// One client instance is shared by every call, so completions of all requests arrive on
         /// its events; the timeout is 60000 ms, i.e. 60 seconds.
         /// </summary>
-        private br.gov.ba.ixravan.saude.homologacao.webservicevida.www.VidaWS web = new br.gov.ba.ixravan.saude.homologacao.webservicevida.www.VidaWS() { Timeout = 60000 };
+        private WS.VidaWS web = new WS.VidaWS() { Timeout = 60000 };
 		
 
 		Task<Server.AvisoProfissional[]> Server.IServerAccess.ListarAvisosCidadao()
@@ -22,7 +23,7 @@ namespace SyriTix.Droid.Implementations
             var msgId = new object();
             var source = new TaskCompletionSource<Server.AvisoProfissional[]>();
 
-            br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarAvisosCidadaoCompletedEventHandler handler = null;
+            WS.ListarAvisosCidadaoCompletedEventHandler handler = null;
             web.ListarAvisosCidadaoCompleted += handler = (sender, e) =>
             {
                 // The event fires for every outstanding request on the shared client; the fresh
@@ -59,7 +60,7 @@ namespace SyriTix.Droid.Implementations
             var msgId = new object();
             var source = new TaskCompletionSource<Server.Bairro[]>();
 
-            br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ListarBairroPorServicoMedicamentoCompletedEventHandler handler = null;
+            WS.ListarBairroPorServicoMedicamentoCompletedEventHandler handler = null;
             web.ListarBairroPorServicoMedicamentoCompleted += handler = (sender, e) =>
             {
                 if (e.UserState != msgId)
@@ -87,7 +88,7 @@ namespace SyriTix.Droid.Implementations
             var msgId = new object();
             var source = new TaskCompletionSource<bool>();
 
-            br.gov.ba.ixravan.saude.homologacao.webservicevida.www.ResponderPerguntasIdentificacaoPositivaAppMobileCompletedEventHandler handler = null;
+            WS.ResponderPerguntasIdentificacaoPositivaAppMobileCompletedEventHandler handler = null;
             web.ResponderPerguntasIdentificacaoPositivaAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState != msgId)
@@ -107,7 +108,7 @@ namespace SyriTix.Droid.Implementations
             };
             // Answers are mapped to the service's own types; a null respostas list throws here,
             // before any request is sent.
-            web.ResponderPerguntasIdentificacaoPositivaAppMobileAsync(codigoCidadao, AutoMapper.Mapper.Map<br.gov.ba.ixravan.saude.homologacao.webservicevida.www.RespostaPerguntaAppMobile[]>(respostas.ToArray()), msgId);
+            web.ResponderPerguntasIdentificacaoPositivaAppMobileAsync(codigoCidadao, AutoMapper.Mapper.Map<WS.RespostaPerguntaAppMobile[]>(respostas.ToArray()), msgId);
 
             return source.Task;
         }
@@ -117,7 +118,7 @@ namespace SyriTix.Droid.Implementations
             var msgId = new object();
             var source = new TaskCompletionSource<bool>();
 
-            br.gov.ba.ixravan.saude.homologacao.webservicevida.www.SalvarDadosCadastraisUsuarioAppMobileCompletedEventHandler handler = null;
+            WS.SalvarDadosCadastraisUsuarioAppMobileCompletedEventHandler handler = null;
             web.SalvarDadosCadastraisUsuarioAppMobileCompleted += handler = (sender, e) =>
             {
                 if (e.UserState != msgId)

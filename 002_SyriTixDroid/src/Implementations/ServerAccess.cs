@@ -2,7 +2,7 @@ using AutoMapper;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Web = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
+using WS = SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www;
 using SyriTix.Droid.Implementations;
 using SyriTix.Server;
 using Xamarin.Forms;
@@ -29,7 +29,7 @@ namespace SyriTix.Droid.Implementations
             // here, and the proxy must already exist.
             set
             {
-                web.CredencialAutenticacaoValue = new global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.CredencialAutenticacao()
+                web.CredencialAutenticacaoValue = new WS.CredencialAutenticacao()
                 {
                     userName = value.userName,
                     password = value.password
@@ -57,7 +57,7 @@ namespace SyriTix.Droid.Implementations
             var msgId = new object();
             // Declared as null first so the lambda can refer to itself and unsubscribe once its
             // own completion arrives.
-            Web.AlterarSenhaAppMobileCompletedEventHandler handler = null;
+            WS.AlterarSenhaAppMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<RetornoAppVida>();
             web.AlterarSenhaAppMobileCompleted += handler = (sender, e) =>
             {
@@ -95,7 +95,7 @@ namespace SyriTix.Droid.Implementations
         Task<IntegracaoPrefeituraBairro[]> IServerAccess.BuscaRegistrosPrefeituraBairro(string guiPrefeituraBairro)
         {
             var msgId = new object();
-            Web.BuscaRegistrosPrefeituraBairroCompletedEventHandler handler = null;
+            WS.BuscaRegistrosPrefeituraBairroCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<IntegracaoPrefeituraBairro[]>();
             web.BuscaRegistrosPrefeituraBairroCompleted += handler = (sender, e) =>
             {
@@ -125,7 +125,7 @@ namespace SyriTix.Droid.Implementations
         Task<UsuarioMobile[]> IServerAccess.BuscarUsuarioMobile(string cpf, string senha, int co_modulo)
         {
             var msgId = new object();
-            Web.BuscarUsuarioMobileCompletedEventHandler handler = null;
+            WS.BuscarUsuarioMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<UsuarioMobile[]>();
             web.BuscarUsuarioMobileCompleted += handler = (sender, e) =>
             {
@@ -153,7 +153,7 @@ namespace SyriTix.Droid.Implementations
         Task<IntegracaoPrefeituraBairro[]> IServerAccess.BuscaUltimaAtualizacaoPrefeituraBairro(int IdentificadorProcedimento)
         {
             var msgId = new object();
-            Web.BuscaUltimaAtualizacaoPrefeituraBairroCompletedEventHandler handler = null;
+            WS.BuscaUltimaAtualizacaoPrefeituraBairroCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<IntegracaoPrefeituraBairro[]>();
             web.BuscaUltimaAtualizacaoPrefeituraBairroCompleted += handler = (sender, e) =>
             {
@@ -181,7 +181,7 @@ namespace SyriTix.Droid.Implementations
         Task<EsusLogImportacao[]> IServerAccess.CadastrarVisitaDomiciliar(FichaVisitaDomiciliarMasterThrift visitaMasterParameter, UsuarioMobile Usuario)
         {
             var msgId = new object();
-            Web.CadastrarVisitaDomiciliarCompletedEventHandler handler = null;
+            WS.CadastrarVisitaDomiciliarCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<EsusLogImportacao[]>();
             web.CadastrarVisitaDomiciliarCompleted += handler = (sender, e) =>
             {
@@ -200,7 +200,7 @@ namespace SyriTix.Droid.Implementations
             // Both arguments are mapped to proxy types before the request starts. A mapping
             // failure is thrown synchronously by this method rather than through the returned
             // task.
-            web.CadastrarVisitaDomiciliarAsync(Mapper.Map<Web.FichaVisitaDomiciliarMasterThrift>(visitaMasterParameter), Mapper.Map<Web.UsuarioMobile>(Usuario), msgId);
+            web.CadastrarVisitaDomiciliarAsync(Mapper.Map<WS.FichaVisitaDomiciliarMasterThrift>(visitaMasterParameter), Mapper.Map<WS.UsuarioMobile>(Usuario), msgId);
             return result.Task;
         }
 
@@ -211,7 +211,7 @@ namespace SyriTix.Droid.Implementations
         Task<RetornoAppVida> IServerAccess.CadastroUsuarioAppMobile(string pCodigoCidadao, string pSenha)
         {
             var msgId = new object();
-            Web.CadastroUsuarioAppMobileCompletedEventHandler handler = null;
+            WS.CadastroUsuarioAppMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<RetornoAppVida>();
             web.CadastroUsuarioAppMobileCompleted += handler = (sender, e) =>
             {
@@ -239,7 +239,7 @@ namespace SyriTix.Droid.Implementations
         Task<RetornoAppVida> IServerAccess.ChecarCadastroUsuario(string pCpf_cns, string pDataNascimento, string pEmail)
         {
             var msgId = new object();
-            Web.ChecarCadastroUsuarioCompletedEventHandler handler = null;
+            WS.ChecarCadastroUsuarioCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<RetornoAppVida>();
             web.ChecarCadastroUsuarioCompleted += handler = (sender, e) =>
             {
@@ -266,7 +266,7 @@ namespace SyriTix.Droid.Implementations
         Task<DetalheEstabelecimentoSaudeAppMobile> IServerAccess.DetalhesEstabelecimentoSaudeAppMobile(string pCodigoUnidade)
         {
             var msgId = new object();
-            Web.DetalhesEstabelecimentoSaudeAppMobileCompletedEventHandler handler = null;
+            WS.DetalhesEstabelecimentoSaudeAppMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<DetalheEstabelecimentoSaudeAppMobile>();
             web.DetalhesEstabelecimentoSaudeAppMobileCompleted += handler = (sender, e) =>
             {
@@ -293,7 +293,7 @@ namespace SyriTix.Droid.Implementations
         Task<DetalheVacinacaoAppMobile> IServerAccess.DetalhesVacinacoesAppMobile(long pCodigoItemVacinacao)
         {
             var msgId = new object();
-            Web.DetalhesVacinacoesAppMobileCompletedEventHandler handler = null;
+            WS.DetalhesVacinacoesAppMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<DetalheVacinacaoAppMobile>();
             web.DetalhesVacinacoesAppMobileCompleted += handler = (sender, e) =>
             {
@@ -319,7 +319,7 @@ namespace SyriTix.Droid.Implementations
         Task<RetornoImportacao> IServerAccess.ImportarPedidoExames(PedidoExameLaboratorio xml)
         {
             var msgId = new object();
-            Web.ImportarPedidoExamesCompletedEventHandler handler = null;
+            WS.ImportarPedidoExamesCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<RetornoImportacao>();
             web.ImportarPedidoExamesCompleted += handler = (sender, e) =>
             {
@@ -337,7 +337,7 @@ namespace SyriTix.Droid.Implementations
             };
             // The shared model is mapped to the proxy's type of the same name. The two types are
             // distinct even though the names match.
-            web.ImportarPedidoExamesAsync(Mapper.Map<global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.PedidoExameLaboratorio>(xml), msgId);
+            web.ImportarPedidoExamesAsync(Mapper.Map<WS.PedidoExameLaboratorio>(xml), msgId);
             return result.Task;
         }
 
@@ -349,7 +349,7 @@ namespace SyriTix.Droid.Implementations
         Task<EstabelecimentoSaudeAppMobile[]> IServerAccess.ListarEstabelecimentoSaudeAppMobile(TIPO pTipoEstabelecimento, decimal? pLatitude, decimal? pLongitude)
         {
             var msgId = new object();
-            Web.ListarEstabelecimentoSaudeAppMobileCompletedEventHandler handler = null;
+            WS.ListarEstabelecimentoSaudeAppMobileCompletedEventHandler handler = null;
             var result = new TaskCompletionSource<EstabelecimentoSaudeAppMobile[]>();
             web.ListarEstabelecimentoSaudeAppMobileCompleted += handler = (sender, e) =>
             {
@@ -374,18 +374,18 @@ namespace SyriTix.Droid.Implementations
         /// <summary>
         /// Maps each shared facility type to the proxy enum value of the same name.
         /// </summary>
-        private global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO ConvertEnum(TIPO pTipoEstabelecimento)
+        private WS.TIPO ConvertEnum(TIPO pTipoEstabelecimento)
         {
             switch (pTipoEstabelecimento)
             {
-                case TIPO.PostoSaude            : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.PostoSaude;
-                case TIPO.CentroEspecialidade   : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.CentroEspecialidade;
-                case TIPO.PostoVacinacao        : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.PostoVacinacao;
-                case TIPO.PostoMedicacao        : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.PostoMedicacao;
-                case TIPO.UnidadeOdontologica   : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.UnidadeOdontologica;
-                case TIPO.Urgencia              : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.Urgencia;
-                case TIPO.CentroAtencaoPsicossocial: return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.CentroAtencaoPsicossocial;
-                case TIPO.Hospital              : return global::SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www.TIPO.Hospital;
+                case TIPO.PostoSaude            : return WS.TIPO.PostoSaude;
+                case TIPO.CentroEspecialidade   : return WS.TIPO.CentroEspecialidade;
+                case TIPO.PostoVacinacao        : return WS.TIPO.PostoVacinacao;
+                case TIPO.PostoMedicacao        : return WS.TIPO.PostoMedicacao;
+                case TIPO.UnidadeOdontologica   : return WS.TIPO.UnidadeOdontologica;
+                case TIPO.Urgencia              : return WS.TIPO.Urgencia;
+                case TIPO.CentroAtencaoPsicossocial: return WS.TIPO.CentroAtencaoPsicossocial;
+                case TIPO.Hospital              : return WS.TIPO.Hospital;
                 default:
                     // Any value not listed above, including an undefined numeric cast, throws
                     // before the request is sent. A new member added to the shared enum needs a
