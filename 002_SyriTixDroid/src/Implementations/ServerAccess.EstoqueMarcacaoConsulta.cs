@@ -29,8 +29,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.ListarMedicamentosCadastradosCompleted += handler = (sender, e) =>
+            web.ListarMedicamentosCadastradosCompleted += handler = (sender, e) =>
             {
                 // UserState is compared by reference, so only the completion of this call passes.
                 // The shared client raises this event for every pending request of the same
@@ -75,8 +74,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.ListarVacinasCadastradasCompleted += handler = (sender, e) =>
+            web.ListarVacinasCadastradasCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -111,8 +109,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.ListarEspecialidadesDisponiveisMarcacaoConsultaCompleted += handler = (sender, e) =>
+            web.ListarEspecialidadesDisponiveisMarcacaoConsultaCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -144,8 +141,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.ListarSubGruposProcedimentoMarcacaoConsultaCompleted += handler = (sender, e) =>
+            web.ListarSubGruposProcedimentoMarcacaoConsultaCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -176,8 +172,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.ListarProfissionaisMarcacaoConsultaCompleted += handler = (sender, e) =>
+            web.ListarProfissionaisMarcacaoConsultaCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -206,8 +201,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.LimiteMarcacaoConsultaAtingidoCompleted += handler = (sender, e) =>
+            web.LimiteMarcacaoConsultaAtingidoCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -241,8 +235,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.BuscarAgendasDisponiveisMarcacaoConsultaCompleted += handler = (sender, e) =>
+            web.BuscarAgendasDisponiveisMarcacaoConsultaCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
@@ -279,8 +272,7 @@ namespace SyriTix.Droid.Implementations
 
             //Esse 'handler'(função) é chamado quando termina o carregamento da WS
             //Quando está terminando todas dependências de Thread tem que retornar para a Main
-            var p = web;
-            p.MarcarConsultaCidadaoCompleted += handler = (sender, e) =>
+            web.MarcarConsultaCidadaoCompleted += handler = (sender, e) =>
             {
                 if (e.UserState == msgId)
                 {
