@@ -20,9 +20,9 @@ namespace SyriTix.Droid
             {
                 // A VEntry supplies its own Padding; any other Entry gets 30 left/right and 35
                 // top/bottom. Values are cast to int, so fractions are dropped.
-                var corners = e.NewElement is VEntry ? ((VEntry)e.NewElement).Padding : new Thickness(30, 35, 30, 35);
+                var padding = e.NewElement is VEntry ? ((VEntry)e.NewElement).Padding : new Thickness(30, 35, 30, 35);
                 Control.SetBackgroundResource(Resource.Drawable.VEntryStyle);
-                Control.SetPadding((int)corners.Left, (int)corners.Top, (int)corners.Right, (int)corners.Bottom);
+                Control.SetPadding((int)padding.Left, (int)padding.Top, (int)padding.Right, (int)padding.Bottom);
             }
         }
     }
