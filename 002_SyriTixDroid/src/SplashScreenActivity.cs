@@ -34,7 +34,7 @@ namespace SyriTix.Droid
             base.OnResume();
             // This runs on every resume. The task starts MainActivity from a worker thread, and
             // NoHistory drops this screen from the back stack once it is left.
-            Task startupWork = new Task(() => { SimulateStartup(); });
+            Task startupWork = new Task(() => { StartMainActivity(); });
             startupWork.Start();
         }
 
@@ -43,7 +43,7 @@ namespace SyriTix.Droid
         /// </summary>
         public override void OnBackPressed() { }
 
-        void SimulateStartup()
+        void StartMainActivity()
         {
             Intent intent = new Intent(Application.Context, typeof(MainActivity));
 
