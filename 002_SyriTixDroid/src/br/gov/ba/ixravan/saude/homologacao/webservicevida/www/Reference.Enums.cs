@@ -73,5 +73,3 @@ namespace SyriTix.Droid.br.gov.ba.ixravan.saude.homologacao.webservicevida.www {
         ZIKA,
     }
 }
-
-#pragma warning restore 1591
