@@ -61,7 +61,7 @@ namespace SyriTix
 
         /// <summary>
         /// Row model for the procedures list, built from the server procedures with each text field
-        /// passed through IsNull before display.
+        /// passed through OuVazio before display.
         /// </summary>
         public class ProcedimentoRealizado
         {
@@ -739,10 +739,10 @@ namespace SyriTix
                         // check.
                         Procedimentos = detalhesAtendimento.Procedimentos.Select(x => new ProcedimentoRealizado
                         {
-                            ChaveAutorizacao = x.ChaveAutorizacao.IsNull(),
-                            NomeEspecialidade = x.NomeEspecialidade.IsNull(),
-                            NomeProcedimento = x.NomeProcedimento.IsNull(),
-                            NomeProfissional = x.NomeProfissional.IsNull(),
+                            ChaveAutorizacao = x.ChaveAutorizacao.OuVazio(),
+                            NomeEspecialidade = x.NomeEspecialidade.OuVazio(),
+                            NomeProcedimento = x.NomeProcedimento.OuVazio(),
+                            NomeProfissional = x.NomeProfissional.OuVazio(),
                         }).ToList();
                     }
                 }

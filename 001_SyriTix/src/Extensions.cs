@@ -156,7 +156,7 @@ namespace SyriTix
         /// <summary>
         /// Texto para exibição: an empty text in place of null.
         /// </summary>
-        public static string IsNull(this string valor)
+        public static string OuVazio(this string valor)
         {
             return valor ?? string.Empty;
         }
