@@ -50,7 +50,7 @@ namespace SyriTix.Droid.Implementations
                             task.SetException(e.Error);
                             return;
                         }
-                        // Maps the proxy's type to the VidaMais.Server type the interface exposes,
+                        // Maps the proxy's type to the SyriTix.Server type the interface exposes,
                         // using an AutoMapper configuration set up elsewhere.
                         task.SetResult(Mapper.Map<RetornoAppVida>(e.Result));
                     });
@@ -106,7 +106,7 @@ namespace SyriTix.Droid.Implementations
                 }
             };
             web.DetalharAtendimentosAppMobileCompleted += handler;
-            // Same pattern as above. Here the filter is on pCodigoCidadao's visit id and the
+            // Same pattern as above. Here the request carries the visit id pCodigoAtendimento and the
             // open-demand flag, and the result is a single mapped object.
             web.DetalharAtendimentosAppMobileAsync(pCodigoAtendimento, pDemandaAberta, msgId);
             return task.Task;
