@@ -246,7 +246,7 @@ namespace SyriTix
         /// </summary>
         void ComputeTextMetrics (string text, SKPaint paint, SKRect rect, out SKPoint baseLine, out float textSize)
         {
-            paint.TextSize = (float)Math.Round((double)(rect.Height * 0.85f));
+            paint.TextSize = (float)Math.Round(rect.Height * 0.85f);
 
             SKRect textRect = default(SKRect);
 
@@ -268,7 +268,7 @@ namespace SyriTix
         /// </summary>
         void ComputeTextMetricsCenter(string text, SKPaint paint, SKRect rect, out SKPoint baseLine, out float textSize)
         {
-            paint.TextSize = (float)Math.Round((double)(rect.Height * 0.85f));
+            paint.TextSize = (float)Math.Round(rect.Height * 0.85f);
 
             SKRect textRect = default(SKRect);
 
