@@ -14,4 +14,4 @@ for _ in $(seq 100); do
   kill -0 $server 2>/dev/null || exit 1
   sleep 0.2
 done
-mono stubs/Android/Launcher/bin/Debug/net48/Launcher.exe 002_SyriTixDroid/bin/Debug/net48/SyriTixDroid.dll
+mono stubs/Android/Launcher/bin/Debug/net48/Launcher.exe SyriTixDroid/bin/Debug/net48/SyriTixDroid.dll
